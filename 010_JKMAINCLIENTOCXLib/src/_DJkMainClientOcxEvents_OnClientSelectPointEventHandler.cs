@@ -1,0 +1,20 @@
+namespace JKMAINCLIENTOCXLib
+{
+    using System.Runtime.InteropServices;
+
+
+    // Summary:
+    //     Represents the method that handles the OnClientSelectPoint event.
+    //
+    // Parameters:
+    //   sIDS:
+    //     视频源ID串
+    //
+    //   sCH:
+    //     视频源通道
+    //
+    //   cNum:
+    //     预置位编号
+    [ComVisible(false)]
+    public delegate void _DJkMainClientOcxEvents_OnClientSelectPointEventHandler([MarshalAs(UnmanagedType.BStr)] string sIDS, int sCH, int cNum);
+}

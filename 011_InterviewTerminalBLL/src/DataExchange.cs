@@ -1,0 +1,294 @@
+using System;
+using System.IO;
+using System.Net;
+using System.Runtime.Serialization.Json;
+using InterviewTerminal.Model;
+using InterviewTerminal.Common;
+
+namespace InterviewTerminal.BLL
+{
+    public class DataExchange
+    {
+
+
+        /// <summary>
+        /// 获取接口链接
+        /// </summary>
+        /// <returns></returns>
+        public static string GetBaseUrl()
+        {
+            return "http://" + PublicFunctions.ServerIP + ":8901/rest/1.0/hyb/";
+        }
+
+        /// <summary>
+        /// 从url中获取数据并转换为泛型
+        /// </summary>
+        /// <typeparam name="T1"></typeparam>
+        /// <typeparam name="T2"></typeparam>
+        /// <param name="Param"></param>
+        /// <param name="Url"></param>
+        /// <returns></returns>
+        public static T1 GetMsgFromUrlWithParams<T1, T2>(T2 Param, string Url)
+        {
+            MemoryStream ms = TToMs<T2>(Param);
+            GetBytesThroughMs(Url, "POST", ref ms);
+            T1 _NVList = SToT<T1>(ms);
+            return _NVList;
+        }
+
+        public static T PostMsgFromUrl<T>(string Url)
+        {
+            MemoryStream ms = new MemoryStream();
+            GetBytesThroughMs(Url, "POST", ref ms);
+            if (null != ms)
+            {
+                T _NVList = SToT<T>(ms);
+                ms.Dispose();
+                return _NVList;
+            }
+            return default(T);
+
+        }
+
+        public static T GetMsgFromUrl<T>(string Url)
+        {
+            using (Stream Msg = GetStreamFromUrl(Url))
+            {
+                if (null != Msg)
+                {
+                    return SToT<T>(Msg);
+                }
+                return default(T);
+            }
+        }
+
+
+
+        public static void GetBytesThroughMs(string url, string type, ref MemoryStream ms)
+        {
+            try
+            {
+                byte[] bytes = ms.ToArray();
+                WebClient myWebClient = new WebClient();
+                myWebClient.Headers["Content-type"] = "application/JSON";
+                Byte[] responseBytes = myWebClient.UploadData(url, type, bytes);
+
+                ms = new MemoryStream(responseBytes);
+            }
+            catch (System.Exception err)
+            {
+                ms = new MemoryStream(new byte[1] { 49 });
+            }
+        }
+
+        public static T1 PostMsgFromUrlWithParams<T1, T2>(T2 Param, string Url)
+        {
+            MemoryStream ms = TToMs<T2>(Param);
+            GetBytesThroughMs(Url, "POST", ref ms);
+            T1 _NVList = SToT<T1>(ms);
+            return _NVList;
+        }
+
+
+
+
+
+        /// <summary>
+        /// 从网页获取Stream
+        /// </summary>
+        /// <param name="UrlStr">提取的路径</param>
+        /// <returns></returns>
+        public static Stream GetStreamFromUrl(string UrlStr)
+        {
+            try
+            {
+                WebClient wc = new WebClient();
+                wc.Headers["Content-type"] = "application/JSON";
+                Stream GetObject = wc.OpenRead(UrlStr);
+                return GetObject;
+            }
+            catch
+            {
+                return null;
+            }
+        }
+        /// <summary>
+        /// 流转换为T
+        /// </summary>
+        /// <typeparam name="T"></typeparam>
+        /// <param name="s"></param>
+        /// <returns></returns>
+        public static T SToT<T>(Stream s)
+        {
+            try
+            {
+                DataContractJsonSerializer dcjs = new DataContractJsonSerializer(typeof(T));
+                T tmpRecord = (T)dcjs.ReadObject(s);
+                return tmpRecord;
+            }
+            catch
+            {
+                return default(T);
+            }
+        }
+        /// <summary>
+        /// T转换为流
+        /// </summary>
+        /// <typeparam name="T"></typeparam>
+        /// <param name="dt"></param>
+        /// <returns></returns>
+        public static MemoryStream TToMs<T>(T dt)
+        {
+            try
+            {
+                MemoryStream ms = new MemoryStream();
+                DataContractJsonSerializer WNRequest = new DataContractJsonSerializer(dt.GetType());
+                WNRequest.WriteObject(ms, dt);
+                return ms;
+            }
+            catch
+            {
+                return null;
+            }
+        }
+
+
+        /// <summary>
+        ///  针对call 接口
+        /// </summary>
+        /// <param name="url"></param>
+        /// <param name="ms"></param>
+        public static void GetBytesThroughMsGET(string url, string type, ref MemoryStream ms)
+        {
+            try
+            {
+                byte[] bytes = ms.ToArray();
+                WebClient myWebClient = new WebClient();
+                myWebClient.Headers["Content-type"] = "application/JSON";
+                Byte[] responseBytes = myWebClient.UploadData(url, type, bytes);
+            }
+            catch (System.Exception err)
+            {
+            }
+        }
+
+        public static void PostMsgFromUrlGETno(string Url)
+        {
+            MemoryStream ms = new MemoryStream();
+            GetBytesThroughMsGET(Url, "GET", ref ms);
+
+        }
+
+
+        /// <summary>
+        /// 接口:1.0 
+        /// 功能:面试小镜设备登录
+        /// </summary>
+        /// <param name="UserID">用户账号</param>
+        /// <param name="Password">用户密码</param>
+        /// <returns></returns>
+        public static string LoginServer1(string UserID, string Password)
+        {
+
+
+            string remoteUrl = GetBaseUrl() + "token/showincs?&name=" + UserID + "&signature=" + Password;
+
+            return GetMsgFromUrl<string>(remoteUrl);
+
+        }
+
+
+
+        /// <summary>
+        /// 终端设备登录
+        /// </summary>
+        /// <param name="UserID">用户名</param>
+        /// <param name="Password">用户密码</param>
+        /// <param name="companyName">公司编号</param>
+        /// <returns></returns>
+        public static string LoginServer(string companyName, string UserID, string Password)
+        {
+
+            string remoteUrl = GetBaseUrl() + "token/showEnterpriseincs?name=" + UserID + "&signature=" + Password
+                + "&enterprise=" + companyName;
+            return GetMsgFromUrl<string>(remoteUrl);
+
+        }
+
+        /// <summary>
+        /// 接口:1.0 
+        /// 功能:面试小镜终端登录
+        /// </summary>
+        /// <param name="loginparam"></param>
+        /// <returns></returns>
+        public static CSLoginBackData TerminalLogin(CSLoginPara loginparam)
+        {
+
+            string remoteUrl = GetBaseUrl() + "terminallogin";
+
+            return DataExchange.PostMsgFromUrlWithParams<CSLoginBackData, CSLoginPara>(loginparam, remoteUrl);
+
+        }
+
+
+
+        /// <summary>
+        /// 接口:1.0 
+        /// 功能:登录面试系统
+        /// </summary>
+        /// <param name="loginpara"></param>
+        /// <returns></returns>
+        public static UserEnterprise Login(LoginPara loginpara)
+        {
+
+            string remoteUrl = GetBaseUrl() + "login";
+
+            return DataExchange.PostMsgFromUrlWithParams<UserEnterprise, LoginPara>(loginpara, remoteUrl);
+
+        }
+
+
+
+
+        /// <summary>
+        /// 更新Token
+        /// </summary>
+        /// <param name="UserID"></param>
+        public static void KeepUserOnline(string UserID)
+        {
+
+            string remoteUrl = GetBaseUrl() + "token/keeponline?access_token=" + UserID + "&isLogout=false";
+            string result = GetMsgFromUrl<string>(remoteUrl);
+
+        }
+
+
+
+        /// <summary>
+        /// 退出登录
+        /// </summary>
+        public static void Userlogout(string UserID)
+        {
+
+            string remoteUrl = GetBaseUrl() + "token/keeponline?access_token=" + UserID + "&isLogout=true";
+            string result = GetMsgFromUrl<string>(remoteUrl);
+
+        }
+
+
+        /// <summary>
+        /// 测试连接
+        /// </summary>
+        /// <returns></returns>
+        public static bool TestConnection()
+        {
+
+
+            string remoteurl = DataExchange.GetBaseUrl() + "test/connection?access_token=3.14";
+
+            return GetMsgFromUrl<bool>(remoteurl);
+
+
+        }
+    }
+}

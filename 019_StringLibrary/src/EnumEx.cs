@@ -1,0 +1,29 @@
+using System;
+
+namespace StringLibrary
+{
+    /// <summary>
+    /// 枚举扩展
+    /// </summary>
+    public static class EnumEx
+    {
+        /// <summary>
+        /// 枚举项包含判定
+        /// </summary>
+        /// <param name="f">枚举集合</param>
+        /// <param name="i">枚举值</param>
+        /// <returns>包含，返回真，否则返回假</returns>
+        public static bool Contains(this Enum f, Enum i)
+        {
+            // Arguments of two different enum types are never contained in each other.
+            bool result = false;
+            if (f.GetType() == i.GetType())
+            {
+                // Only f's type matters, not its value: any member defined in that enum counts as
+                // contained.
+                result = Enum.IsDefined(f.GetType(), i);
+            }
+            return result;
+        }
+    }
+}

@@ -1,0 +1,65 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace StringLibrary
+{
+    #region 模式因子 Generator
+
+    /// <summary>
+    /// 模式因子
+    /// </summary>
+    class RangeReguar : Reguar
+    {
+        /// <summary>
+        /// ctor
+        /// </summary>
+        public RangeReguar()
+        {
+        }
+
+        /// <summary>
+        /// 生成填充因子
+        /// </summary>
+        /// <param name="letteris">字符解析列表</param>
+        /// <param name="source">源字符</param>
+        /// <returns>返回因子数组</returns>
+        public override string[][] Generate(string[][] letteris, string source)
+        {
+            string[][] factoris = new string[letteris.Length][];
+            for (int i = 0; i < letteris.Length; i++)
+            {
+                List<string> factori = new List<string>();
+                if (null != letteris[i] && letteris[i].Length > 0)
+                {
+                    foreach (var x in letteris[i])
+                    {
+                        // Every prefix of every reading, e.g. "zhong" gives z, zh, zho, zhon,
+                        // zhong.
+                        for (int j = 1; j < x.Length + 1; j++)
+                        {
+                            string y = x.Substring(0, j);
+                            if (!factori.Contains(y))
+                            {
+                                factori.Add(y);
+                            }
+                        }
+                    }
+                }
+                {
+                    // Unlike PortiReguar, the source character is always added, so it can match at
+                    // a position even when readings exist.
+                    string y = source[i].ToString();
+                    if (!factori.Contains(y))
+                    {
+                        factori.Add(y);
+                    }
+                }
+                factoris[i] = factori.ToArray();
+            }
+            return factoris;
+        }
+    }
+
+    #endregion
+}
