@@ -13,6 +13,7 @@ namespace TelreRioLog
             // Until Init runs the level stays None, so every Write method records nothing.
             _LogLevel = TelreRioLogLevel.None;
             _Log = null;
+            log4net.Config.XmlConfigurator.Configure(new System.IO.FileInfo(AppDomain.CurrentDomain.BaseDirectory + "TelreRioLog.xml"));
             _Log = log4net.LogManager.GetLogger("LogFileAppender");
         }
 

@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using WELRIVIO.CombineCommon.Model;
+using RecordSystem.Model;
 using WELRIVIO.Common;
 using System.Configuration;
 

@@ -1,6 +1,6 @@
 using System;
 using WELRIVIO.Common;
-using WELRIVIO.CombineCommon.Model;
+using RecordSystem.Model;
 
 namespace WELRIVIO.Start.Common
 {

@@ -15,6 +15,6 @@ namespace RecordSystem.Model
         [DataMember]
         public int? limit { get; set; }
         [DataMember]
-        public List<MarkSearch> list { get; set; }
+        public List<KeyMarkSearch> list { get; set; }
     }
 }

@@ -50,7 +50,7 @@ namespace SeldeTia
         static LogManager()
         {
             SetLogPath();
-
+            log4net.Config.XmlConfigurator.Configure(new System.IO.FileInfo(AppDomain.CurrentDomain.BaseDirectory + "TelreRioLog.xml"));
             _Log =log4net.LogManager.GetLogger("LogFileAppender");
         }
 

@@ -2,7 +2,7 @@ using System;
 using System.Text;
 using System.Runtime.InteropServices;
 
-namespace RecordSystemPrepare.Main
+namespace WELRIVIO.Common
 {
     /// <summary>
     /// Wraps the kernel32 profile-string calls for one file; every read and write goes to the path
