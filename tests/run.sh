@@ -8,11 +8,13 @@ dotnet build WELRIVIO.slnx -v q -nologo || { echo "0 passed, 1 failed (build)"; 
 
 # A display for the Windows Forms parts.
 if [ -z "${DISPLAY:-}" ]; then
-  Xvfb :99 -screen 0 1280x1024x24 >/dev/null 2>&1 &
+  dfile=$(mktemp)
+  Xvfb -displayfd 3 -screen 0 1280x1024x24 3>"$dfile" >/dev/null 2>&1 &
   xvfb=$!
   trap 'kill $xvfb 2>/dev/null' EXIT
-  export DISPLAY=:99
-  sleep 1
+  for i in $(seq 50); do [ -s "$dfile" ] && break; sleep 0.1; done
+  export DISPLAY=":$(head -1 "$dfile")"
+  rm -f "$dfile"
 fi
 
 # The tests run in a folder of their own: settings such as D:\NetMcSet\mainset.ini are plain files in the working directory.
