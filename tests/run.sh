@@ -20,9 +20,12 @@ fi
 # The tests run in a folder of their own: settings such as D:\NetMcSet\mainset.ini are plain files in the working directory.
 work="$root/bin/testrun"
 rm -rf "$work" && mkdir -p "$work" && cd "$work"
-runner="$HOME/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
+# The runner runs from bin/ in the tests' own application domain, with the tests' app config, as a program of the
+# suite does (base directory bin/, settings from the .config beside the .exe).
+cp "$HOME"/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/{xunit.console.exe,xunit.abstractions.dll,xunit.runner.*.dll} "$root/bin/"
+cp "$root/bin/WELRIVIO.Tests.dll.config" "$root/bin/xunit.console.exe.config"
 out="$work/xunit.log"
-mono "$runner" "$root/bin/WELRIVIO.Tests.dll" -noshadow -noappdomain "$@" 2>&1 | tee "$out"
+mono "$root/bin/xunit.console.exe" "$root/bin/WELRIVIO.Tests.dll" -noshadow -noappdomain "$@" 2>&1 | tee "$out"
 summary=$(grep -E 'Total: [0-9]+' "$out" | tail -1)
 total=$(sed -E 's/.*Total: ([0-9]+).*/\1/' <<<"$summary")
 failed=$(sed -E 's/.*Failed: ([0-9]+).*/\1/' <<<"$summary")
