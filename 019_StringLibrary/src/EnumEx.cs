@@ -19,9 +19,8 @@ namespace StringLibrary
             bool result = false;
             if (f.GetType() == i.GetType())
             {
-                // Only f's type matters, not its value: any member defined in that enum counts as
-                // contained.
-                result = Enum.IsDefined(f.GetType(), i);
+                // Every flag set in i must also be set in f.
+                result = f.HasFlag(i);
             }
             return result;
         }

@@ -26,7 +26,7 @@ namespace StringLibrary
         public void Write(string info)
         {
             // Lines stay buffered in the writer until Dispose flushes them.
-            m_writer.WriteLine(string.Format("[{0}] {1}", DateTime.Now.ToString("yyyy-MM-dd hh:mm:ss fff"), info));
+            m_writer.WriteLine(string.Format("[{0}] {1}", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss fff"), info));
         }
 
         /// <summary>

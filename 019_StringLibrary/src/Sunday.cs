@@ -30,26 +30,31 @@ namespace StringLibrary
                 }
                 else
                 {
+                    // 窗口后已无字符，则没有匹配
+                    if (j + 1 >= source.Length)
+                    {
+                        return -1;
+                    }
                     int k = filter.Length - 1;
                     for (; k >= 0; k--)
                     {
-                        if (source[j] == filter[findex])
+                        if (source[j + 1] == filter[k])
                         {
                             break;
                         }
                     }
-                    // On a mismatch the window start jumps ahead by filter.Length - k and matching
+                    // On a mismatch k is the last position in the filter of the character just after
+                    // the window; the window start jumps ahead by filter.Length - k and matching
                     // restarts at the filter's first character.
                     int s = filter.Length - k;
-                    sindex = sindex + s;
+                    sindex = result + s;
                     j = sindex + filter.Length - 1;
                     result = sindex;
                     findex = 0;
                 }
             }
-            // -1 comes back only when the last jump carried sindex past the source end; otherwise
-            // the current window start is returned.
-            return sindex > source.Length ? -1 : result;
+            // The window start is returned only when the whole filter matched.
+            return findex == filter.Length ? result : -1;
         }
 
         /// <summary>
@@ -74,22 +79,26 @@ namespace StringLibrary
                 else
                 {
                     // Same steps as IndexOfA, over string characters.
+                    if (j + 1 >= source.Length)
+                    {
+                        return -1;
+                    }
                     int k = filter.Length - 1;
                     for (; k >= 0; k--)
                     {
-                        if (source[j] == filter[findex])
+                        if (source[j + 1] == filter[k])
                         {
                             break;
                         }
                     }
                     int s = filter.Length - k;
-                    sindex = sindex + s;
+                    sindex = result + s;
                     j = sindex + filter.Length - 1;
                     result = sindex;
                     findex = 0;
                 }
             }
-            return sindex > source.Length ? -1 : result;
+            return findex == filter.Length ? result : -1;
         }
     }
 }
