@@ -6,7 +6,7 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Xml.Serialization;
 using AfterMeetingSystem.Common;
-using AfterMeetingSystem.Model;
+using RecordSystem.Model;
 using System.Web.Services;
 
 namespace AfterMeetingSystem.BLL

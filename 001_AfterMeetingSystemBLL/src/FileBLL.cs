@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Web;
-using AfterMeetingSystem.Model;
+using RecordSystem.Model;
 using AfterMeetingSystem.Common;
 
 namespace AfterMeetingSystem.BLL

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Text;
-using AfterMeetingSystem.Model;
+using RecordSystem.Model;
 using AfterMeetingSystem.Common;
 using System.Web;
 

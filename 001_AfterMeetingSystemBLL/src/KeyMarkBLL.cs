@@ -7,7 +7,7 @@ using System.Web.UI.WebControls.WebParts;
 using System.Xml.Serialization;
 using System.IO;
 using AfterMeetingSystem.Common;
-using AfterMeetingSystem.Model;
+using RecordSystem.Model;
 
 
 namespace AfterMeetingSystem.BLL

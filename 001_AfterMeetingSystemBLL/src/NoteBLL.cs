@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Web;
 using System.Runtime.Serialization.Json;
-using AfterMeetingSystem.Model;
+using RecordSystem.Model;
 using AfterMeetingSystem.Common;
 
 namespace AfterMeetingSystem.BLL

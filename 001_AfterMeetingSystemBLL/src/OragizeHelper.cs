@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using AfterMeetingSystem.DAL;
-using AfterMeetingSystem.Model;
+using RecordSystem.Model;
 using AfterMeetingSystem.Common;
 
 namespace AfterMeetingSystem.BLL

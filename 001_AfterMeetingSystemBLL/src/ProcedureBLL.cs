@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Text;
 using System.Web;
 using AfterMeetingSystem.Common;
-using AfterMeetingSystem.Model;
+using RecordSystem.Model;
 
 namespace AfterMeetingSystem.BLL
 {

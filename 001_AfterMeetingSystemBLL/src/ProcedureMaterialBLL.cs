@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using System.Runtime.Serialization.Json;
-using AfterMeetingSystem.Model;
+using RecordSystem.Model;
 using AfterMeetingSystem.Common;
 
 namespace AfterMeetingSystem.BLL

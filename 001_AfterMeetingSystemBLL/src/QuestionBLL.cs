@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Text;
 using AfterMeetingSystem.Common;
-using AfterMeetingSystem.Model;
+using RecordSystem.Model;
 using AfterMeetingSystem.DAL;
 
 namespace AfterMeetingSystem.BLL

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using AfterMeetingSystem.Common;
-using AfterMeetingSystem.Model;
+using RecordSystem.Model;
 using AfterMeetingSystem.DAL;
 
 namespace AfterMeetingSystem.BLL

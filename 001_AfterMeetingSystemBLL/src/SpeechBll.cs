@@ -4,7 +4,7 @@ using System.Linq;
 using System.IO;
 using System.Web;
 using System.Runtime.Serialization.Json;
-using AfterMeetingSystem.Model;
+using RecordSystem.Model;
 using AfterMeetingSystem.Common;
 
 namespace AfterMeetingSystem.BLL

@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 using System.Text;
-using AfterMeetingSystem.Model;
+using RecordSystem.Model;
 using AfterMeetingSystem.Common;
 
 namespace AfterMeetingSystem.BLL

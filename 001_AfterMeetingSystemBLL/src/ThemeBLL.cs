@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using System.Text;
 using System.IO;
 using AfterMeetingSystem.Common;
-using AfterMeetingSystem.Model;
+using RecordSystem.Model;
 using AfterMeetingSystem.DAL;
 
 namespace AfterMeetingSystem.BLL

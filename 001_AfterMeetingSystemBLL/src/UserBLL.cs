@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using System.Collections.Generic;
 using System.Text;
-using AfterMeetingSystem.Model;
+using RecordSystem.Model;
 using AfterMeetingSystem.Common;
 using AfterMeetingSystem.DAL;
 using System.Web;

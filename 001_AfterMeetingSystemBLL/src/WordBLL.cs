@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using AfterMeetingSystem.Model;
+using RecordSystem.Model;
 using AfterMeetingSystem.Common;
 
 namespace AfterMeetingSystem.BLL

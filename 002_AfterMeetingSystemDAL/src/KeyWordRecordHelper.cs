@@ -1,6 +1,6 @@
 using System;
 using AfterMeetingSystem.Common;
-using AfterMeetingSystem.Model;
+using RecordSystem.Model;
 
 namespace AfterMeetingSystem.DAL
 {

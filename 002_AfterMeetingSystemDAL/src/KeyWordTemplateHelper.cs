@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using AfterMeetingSystem.Model;
+using RecordSystem.Model;
 using AfterMeetingSystem.Common;
 
 namespace AfterMeetingSystem.DAL
@@ -33,18 +33,18 @@ namespace AfterMeetingSystem.DAL
         /// <summary>
         /// 添加
         /// </summary>
-        public static AfterMeetingSystem.Model.Keyword AddKeyWord(AfterMeetingSystem.Model.Keyword _keyword)
+        public static RecordSystem.Model.Keyword AddKeyWord(RecordSystem.Model.Keyword _keyword)
         {
             string Url = DataExchange.UrlAppendix + "keyword/" + DALOpeTypes.Add
             + "?access_token=" + ConfigHelper.token;
-            return DataExchange.GetMsgFromUrlWithParams<AfterMeetingSystem.Model.Keyword, Keyword>(_keyword, Url);
+            return DataExchange.GetMsgFromUrlWithParams<RecordSystem.Model.Keyword, Keyword>(_keyword, Url);
         }
 
         /// <summary>
         /// 修改
         /// </summary>
         /// <returns></returns>
-        public static AfterMeetingSystem.Model.Keyword UpdateKeyWord(int id, AfterMeetingSystem.Model.Keyword _keyword)
+        public static RecordSystem.Model.Keyword UpdateKeyWord(int id, RecordSystem.Model.Keyword _keyword)
         {
             string Url = DataExchange.UrlAppendix + "keyword/" + DALOpeTypes.Update
             + "?access_token=" + ConfigHelper.token

@@ -1,7 +1,7 @@
 using AfterMeetingSystem.Common;
 using AfterMeetingSystem.Main.Common;
 using AfterMeetingSystem.Main.UserCtrl;
-using AfterMeetingSystem.Model;
+using RecordSystem.Model;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Rendering;
 using System;

@@ -124,6 +124,18 @@ namespace WELRIVIO.Start.Common
         /// thread-safe, so concurrent writers must coordinate.
         /// </summary>
         public static Dictionary<string, string> FtpDirMaps = new Dictionary<string, string>();
+
+        /// <summary>
+        /// 刷新记录服务地址：按 mainset.ini [RecordService] IP/Port 重建 RemoteUrl 与 CenterFtp
+        /// </summary>
+        public static void RefreshRecordServerAdress()
+        {
+            IniFile iniFile = new IniFile(@"D:\NetMcSet\mainset.ini");
+            string ip = iniFile.IniReadValue("RecordService", "IP", "");
+            string por = iniFile.IniReadValue("RecordService", "Port", "");
+            CenterFtp = new FtpObject() { FtpHost = ip };
+            RemoteUrl = $@"http://{ip}:{por}/rest/1.0/hyb/";
+        }
     }
     /// <summary>
     /// FTP相关信息

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using InterviewTerminal.Common;
 using System.Runtime.Serialization.Json;
-using InterviewTerminal.Model;
+using RecordSystem.Model;
 
 namespace InterviewTerminal.BLL
 {

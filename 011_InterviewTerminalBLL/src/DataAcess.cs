@@ -1,6 +1,5 @@
 using System.Collections.Generic;
-using WELRIVIO.CombineCommon.DAO;
-using InterviewTerminal.Model;
+using RecordSystem.Model;
 using System.Net;
 using System.Runtime.Serialization.Json;
 using System.IO;
@@ -19,7 +18,7 @@ namespace InterviewTerminal.BLL
         /// <summary>
         /// 更新求职者共存
         /// </summary>
-        public static bool UpdateJobhunterShare(List<WELRIVIO.CombineCommon.Model.JobhunterShare> modelList)
+        public static bool UpdateJobhunterShare(List<RecordSystem.Model.JobhunterShare> modelList)
         {
             return OragizeHelper.UpdateJobhunterShare( modelList);
         }
@@ -73,11 +72,11 @@ namespace InterviewTerminal.BLL
         /// </summary>
         /// <param name="enterpriseid"></param>
         /// <returns></returns>
-        public static List<WELRIVIO.CombineCommon.Model.StationType> GetStationList(string enterpriseid)
+        public static List<RecordSystem.Model.StationType> GetStationList(string enterpriseid)
         {
             // The enterprise id is appended to the query string as it is given.
             string sUrl = PublicFunctions.RemoteUrl + "stationlist/GetStationList?enterpriseid=" + enterpriseid;
-            List<WELRIVIO.CombineCommon.Model.StationType> result = DataExchange.PostMsgFromUrl<List<WELRIVIO.CombineCommon.Model.StationType>>(sUrl);
+            List<RecordSystem.Model.StationType> result = DataExchange.PostMsgFromUrl<List<RecordSystem.Model.StationType>>(sUrl);
             return result;
         }
         /// <summary>
@@ -126,7 +125,7 @@ namespace InterviewTerminal.BLL
         /// </summary>
         /// <param name="jobhunterID"></param>
         /// <returns></returns>
-        public static List<WELRIVIO.CombineCommon.Model.JobhunterShare> GetJobhunterShareList(string jobhunterID)
+        public static List<RecordSystem.Model.JobhunterShare> GetJobhunterShareList(string jobhunterID)
         {
             return OragizeHelper.GetJobhunterShareList(jobhunterID); 
         }

@@ -2,7 +2,7 @@ using System;
 using System.IO;
 using System.Net;
 using System.Runtime.Serialization.Json;
-using InterviewTerminal.Model;
+using RecordSystem.Model;
 using InterviewTerminal.Common;
 
 namespace InterviewTerminal.BLL
@@ -17,7 +17,7 @@ namespace InterviewTerminal.BLL
         /// <returns></returns>
         public static string GetBaseUrl()
         {
-            return "http://" + PublicFunctions.ServerIP + ":8901/rest/1.0/hyb/";
+            return "http://" + PublicFunctions.ServerIP + ":" + PublicFunctions.ServerPort + "/rest/1.0/hyb/";
         }
 
         /// <summary>

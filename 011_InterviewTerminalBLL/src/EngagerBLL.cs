@@ -4,7 +4,7 @@ using System.Linq;
 using InterviewTerminal.Common;
 using System.Runtime.Serialization.Json;
 using System.Web;
-using WELRIVIO.CombineCommon.Model;
+using RecordSystem.Model;
 
 namespace InterviewTerminal.BLL
 {

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using InterviewTerminal.Common;
-using InterviewTerminal.Model;
+using RecordSystem.Model;
 namespace InterviewTerminal.BLL
 {
     public class FeedBackBLL

@@ -1,9 +1,9 @@
 using System;
 using System.Collections.Generic;
-using WELRIVIO.CombineCommon.Model;
+using RecordSystem.Model;
 using InterviewTerminal.Common;
 using System.Web;
-using InterviewTerminal.Model;
+using RecordSystem.Model;
 
 namespace InterviewTerminal.BLL
 {

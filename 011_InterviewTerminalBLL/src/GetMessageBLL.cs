@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using WELRIVIO.CombineCommon.Model;
+using RecordSystem.Model;
 using System.Runtime.Serialization.Json;
 using System.IO;
 using InterviewTerminal.Common;

@@ -1,8 +1,8 @@
 using System.Collections.Generic;
 using InterviewTerminal.Common;
-using InterviewTerminal.Model;
+using RecordSystem.Model;
 using System.Runtime.Serialization.Json;
-using WELRIVIO.CombineCommon.Model;
+using RecordSystem.Model;
 
 namespace InterviewTerminal.BLL
 {

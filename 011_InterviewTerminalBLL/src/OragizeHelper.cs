@@ -1,10 +1,10 @@
 using System.Collections.Generic;
-using InterviewTerminal.Model;
+using RecordSystem.Model;
 
-using InterviewTerminal.Model;
+using RecordSystem.Model;
 using InterviewTerminal.Common;
 using System.Web;
-using WELRIVIO.CombineCommon.Model;
+using RecordSystem.Model;
 
 namespace InterviewTerminal.BLL
 {
@@ -56,12 +56,12 @@ namespace InterviewTerminal.BLL
             string url = PublicFunctions.RemoteUrl + "JobhunterShare/list?access_token=" + PublicFunctions.RecruiterID + "&jobhunterID=" + jobhunterID;
             return DataExchange.GetMsgFromUrl<List<JobhunterShare>>(url);
         }
-        public static InterviewTerminal.Model.Word[] WordList(string access_token, string userid)
+        public static RecordSystem.Model.Word[] WordList(string access_token, string userid)
         {
             string url = PublicFunctions.RemoteUrl + "word/list?access_token=" + PublicFunctions.RecruiterID + "&userid=" + userid;//获取关键字列表：
-            return DataExchange.GetMsgFromUrl<InterviewTerminal.Model.Word[]>(url);
+            return DataExchange.GetMsgFromUrl<RecordSystem.Model.Word[]>(url);
         }
-        public static List<InterviewTerminal.Model.usr_infotab> GetTelphoneBookData(string enterpriseid)
+        public static List<RecordSystem.Model.usr_infotab> GetTelphoneBookData(string enterpriseid)
         {
             // The department is fixed to PublicFunctions.PhoneNodeDepart; only enterpriseid
             // changes between calls.

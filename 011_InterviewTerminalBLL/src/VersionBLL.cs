@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using InterviewTerminal.Model;
+using RecordSystem.Model;
 using InterviewTerminal.Common;
 
 namespace InterviewTerminal.BLL

@@ -536,6 +536,8 @@ namespace RecordSystem.Model
         public int? type { get; set; }     //关键字类型
         [DataMember]
         public string memo { get; set; }     //备注
+        [DataMember]
+        public string enterpriseid { get; set; }     //企业编号
         
     }
 

@@ -5,7 +5,7 @@ namespace AfterMeetingSystem.Main.UserCtrl
     /// </summary>
     public class SubmitEventArgs_SubjectUC
     {
-        public AfterMeetingSystem.Model.Sys_theme sys_theme { get; set; }
+        public RecordSystem.Model.Sys_theme sys_theme { get; set; }
         public string ThemeId { get; set; }
     }
 }
