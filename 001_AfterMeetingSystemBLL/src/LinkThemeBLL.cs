@@ -8,7 +8,6 @@ using System.Xml.Serialization;
 using AfterMeetingSystem.Common;
 using RecordSystem.Model;
 using System.Text;
-using AfterMeetingSystem.Model.Message.Models;
 using System.Linq;
 
 namespace AfterMeetingSystem.BLL

@@ -326,4 +326,16 @@ namespace RecordSystem.Model
     public class Work : Theme
     {
     }
+
+    /// <summary>
+    /// 组件端的会议班子：会议与参会人员
+    /// </summary>
+    [DataContract]
+    public class RetComponentProcedure
+    {
+        [DataMember]
+        public Procedure procedure { get; set; }     //会议
+        [DataMember]
+        public List<Participant> participantlist { get; set; }     //参会人员
+    }
 }

@@ -6,6 +6,7 @@ using System.Diagnostics;
 using System.IO;
 using TelreRioTerminalDAL;
 using TYControl;
+using RecordSystem.Model;
 
 namespace RecordSystemPrepare.Main
 {

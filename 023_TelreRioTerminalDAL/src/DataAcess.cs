@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Web;
 using System.Xml;
+using RecordSystem.Model;
 namespace TelreRioTerminalDAL
 {
     #region 数据访问类
