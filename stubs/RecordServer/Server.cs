@@ -68,7 +68,7 @@ namespace RecordServer
         {
             Port = port;
             PortalPort = portalPort;
-            Store.LoadSeed(seedDir ?? Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "RecordServer.seed"));
+            Store.LoadSeed(seedDir ?? Path.Combine(Path.GetDirectoryName(typeof(Server).Assembly.Location), "RecordServer.seed"));
             foreach (MethodInfo m in GetType().GetMethods(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public))
                 if (m.IsDefined(typeof(RoutesAttribute), false))
                     m.Invoke(this, null);
