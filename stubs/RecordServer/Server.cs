@@ -74,11 +74,11 @@ namespace RecordServer
                     m.Invoke(this, null);
         }
 
-        /// <summary>Registers a GET route; path is what follows the service prefix, e.g. "userinfo/info".</summary>
-        protected void Get(string path, Func<Req, object> handler, Service service = Service.Rest) { _routes[Key(service, "GET", path)] = handler; }
+        /// <summary>Registers a GET route; path is what follows the service prefix, e.g. "userinfo/info". A route registered twice throws.</summary>
+        protected void Get(string path, Func<Req, object> handler, Service service = Service.Rest) { _routes.Add(Key(service, "GET", path), handler); }
 
         /// <summary>Registers a POST route.</summary>
-        protected void Post(string path, Func<Req, object> handler, Service service = Service.Rest) { _routes[Key(service, "POST", path)] = handler; }
+        protected void Post(string path, Func<Req, object> handler, Service service = Service.Rest) { _routes.Add(Key(service, "POST", path), handler); }
 
         private static string Key(Service service, string method, string path) { return service + " " + method + " " + path; }
 
