@@ -70,11 +70,18 @@ namespace WELRIVIO.TransferLib
 
     public class ErrorEventArgs : EventArgs
     {
+        private int type;
         private string msg;
 
         public ErrorEventArgs(int type, string msg)
         {
+            this.type = type;
             this.msg = msg;
+        }
+
+        public int Type
+        {
+            get { return type; }
         }
 
         public string Message
@@ -129,7 +136,7 @@ namespace WELRIVIO.TransferLib
     }
     /// <summary>
     /// One queued copy from SrcFile to DesFile. Transfer sets Status to Transfering on dispatch and
-    /// to Complete when the copy returns, even if an error event was raised meanwhile.
+    /// to Complete, or Error after a failed copy, when the copy returns.
     /// </summary>
     public class TransferOnce
     {

@@ -12,8 +12,7 @@ namespace WELRIVIO.TransferLib
     public class Transfer
     {
         /// <summary>
-        /// Position in the queue. No TransferStart resets it, so a second start resumes here, or
-        /// reports completion at once if the end was already reached.
+        /// Position in the queue; every TransferStart begins again at 0.
         /// </summary>
         int Index = 0;
         /// <summary>
@@ -89,14 +88,15 @@ namespace WELRIVIO.TransferLib
         {
             totalFilesSize = 0;
             totalposition = 0;
+            Index = 0;
             _TotalTransfers = TotalTransfers;
             // The connection is made before summing sizes because FTP source sizes are read from
             // the server.
             if (!UseFtp || ConnectFtp())
             {
 
-                GetTotalFilesSize();
                 _TransferStatus = TransferType.传输;
+                GetTotalFilesSize();
                 // Returns once the first item is dispatched; the copying continues in the
                 // background.
                 this.GoTransfer(Index);
@@ -106,7 +106,7 @@ namespace WELRIVIO.TransferLib
 
         /// <summary>
         /// A local source that does not exist adds nothing, and Mtp sources add nothing. A failed
-        /// FTP lookup raises the error event, and that item adds nothing.
+        /// FTP lookup raises the error event and stops the run.
         /// </summary>
         private void GetTotalFilesSize()
         {
@@ -220,21 +220,17 @@ namespace WELRIVIO.TransferLib
                             // event and the queue moves on.
                             if (ConnectFtp())
                             {
-
-                                // Exceptions from these calls, before the try, are not turned into
-                                // error events; they surface from EndInvoke in
-                                // EndStartTransferOnce.
-                                if (!ftpClient.DirectoryExists(Path.GetDirectoryName(once.DesFile.FilePath)))
-                                {
-                                    ftpClient.CreateDirectory(Path.GetDirectoryName(once.DesFile.FilePath));
-                                }
-                                // Any existing remote file is removed first so the upload replaces
-                                // it.
-                                if (ftpClient.FileExists(once.DesFile.FilePath))
-                                    ftpClient.DeleteFile(once.DesFile.FilePath);
-                                Stream networkStream = ftpClient.OpenWrite(once.DesFile.FilePath);
                                 try
                                 {
+                                    if (!ftpClient.DirectoryExists(Path.GetDirectoryName(once.DesFile.FilePath).Replace('\\', '/')))
+                                    {
+                                        ftpClient.CreateDirectory(Path.GetDirectoryName(once.DesFile.FilePath).Replace('\\', '/'));
+                                    }
+                                    // Any existing remote file is removed first so the upload replaces
+                                    // it.
+                                    if (ftpClient.FileExists(once.DesFile.FilePath))
+                                        ftpClient.DeleteFile(once.DesFile.FilePath);
+                                    Stream networkStream = ftpClient.OpenWrite(once.DesFile.FilePath);
                                     SendStream(once.SrcFile.FilePath, networkStream);
                                 }
                                 catch (Exception ex)
@@ -255,13 +251,12 @@ namespace WELRIVIO.TransferLib
                     switch (once.DesFile.TransferFileType)
                     {
                         case FileType.File:
-                            // A missing remote source copies nothing and raises no error, yet the
-                            // item is still marked Complete.
-                            if (ConnectFtp() && ftpClient.FileExists(once.SrcFile.FilePath))
+                            // A missing remote source fails in OpenRead and raises the error event.
+                            if (ConnectFtp())
                             {
-                                Stream networkStream = ftpClient.OpenRead(once.SrcFile.FilePath);
                                 try
                                 {
+                                    Stream networkStream = ftpClient.OpenRead(once.SrcFile.FilePath);
                                     GetStream(once.DesFile.FilePath, networkStream);
                                 }
                                 catch (Exception ex)
@@ -450,17 +445,15 @@ namespace WELRIVIO.TransferLib
         internal void BeginStartTransferOnce(TransferOnce once)
         {
             Action<TransferOnce> action = this.StartTransferOnce;
-            action.BeginInvoke(once, new AsyncCallback(this.EndStartTransferOnce), action);
             _TotalTransfers[Index].Status = TransferStatus.Transfering;
+            action.BeginInvoke(once, new AsyncCallback(this.EndStartTransferOnce), action);
 
         }
         internal void EndStartTransferOnce(IAsyncResult iRe)
         {
             var iu = iRe.AsyncState as Action<TransferOnce>;
-            // Rethrows any exception that escaped StartTransferOnce. The rest of this method is
-            // then skipped, Index stays put, and no total-completion event follows.
             iu.EndInvoke(iRe);
-            _TotalTransfers[Index].Status = TransferStatus.Complete;
+            _TotalTransfers[Index].Status = _TransferStatus == TransferType.错误 ? TransferStatus.Error : TransferStatus.Complete;
             // Only 传输 advances. After a cancel or an error, the queue stops after this item
             // without a per-item or total completion event.
             if (_TransferStatus == TransferType.传输)
@@ -503,10 +496,11 @@ namespace WELRIVIO.TransferLib
         {
             totalFilesSize = 0;
             totalposition = 0;
+            Index = 0;
             if (!UseFtp || ConnectFtp())
             {
-                GetTotalFilesSize();
                 _TransferStatus = TransferType.传输;
+                GetTotalFilesSize();
                 GoTransfer(Index);
 
             }
@@ -521,10 +515,11 @@ namespace WELRIVIO.TransferLib
         {
             totalFilesSize = 0;
             totalposition = 0;
+            Index = 0;
             if (ConnectFtp())
             {
-                GetTotalFilesSize();
                 _TransferStatus = TransferType.传输;
+                GetTotalFilesSize();
                 GoTransfer(Index);
 
             }
