@@ -220,7 +220,7 @@ namespace InterviewTerminal.BLL
         /// <returns></returns>
         public static bool AddAdminRole(string userId)
         {
-            string sUrl = PublicFunctions.RemoteUrl + "Enterprise/AddAdminRole/userId=" + userId;
+            string sUrl = PublicFunctions.RemoteUrl + "Enterprise/AddAdminRole?userId=" + userId;
             return DataExchange.PostMsgFromUrl<bool>(sUrl);
         }
 

@@ -77,7 +77,7 @@ namespace InterviewTerminal.BLL
             }
             catch (System.Exception err)
             {
-                ms = new MemoryStream(new byte[1] { 49 });
+                ms = null;
             }
         }
 

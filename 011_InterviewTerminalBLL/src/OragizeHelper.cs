@@ -42,7 +42,7 @@ namespace InterviewTerminal.BLL
         public static bool DeleteJobhunter(string id, string deptID, string LoginUserID)
         {
             // The department sent is always PublicFunctions.JobhunterDepartID.
-            string url = PublicFunctions.RemoteUrl + "DelJobhunter?id=" + id + "&deptID=" + PublicFunctions.JobhunterDepartID + "&LoginUserID= " + PublicFunctions.RecruiterID;
+            string url = PublicFunctions.RemoteUrl + "DelJobhunter?id=" + id + "&deptID=" + PublicFunctions.JobhunterDepartID + "&LoginUserID=" + PublicFunctions.RecruiterID;
             return DataExchange.PostMsgFromUrl<bool>(url);
         }
 

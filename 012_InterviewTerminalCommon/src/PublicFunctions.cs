@@ -22,16 +22,16 @@ namespace InterviewTerminal.Common
         public const string PCDVS_INI = @"D:\NetMcSet\PcDvs.ini";
 
         /// <summary>
-        /// Besides ASCII letters, digits and underscore, this admits characters in the range 䐀-龥.
+        /// Besides ASCII letters, digits and underscore, this admits characters in the range 一-龥.
         /// The + makes an empty string fail.
         /// </summary>
-        public static readonly string RegularString="^[a-zA-Z0-9_䐀-龥]+$";
+        public static readonly string RegularString="^[a-zA-Z0-9_一-龥]+$";
         /// <summary>
         /// Needs at least 11 digits, with a non-zero first digit and no upper limit. "13800000000"
         /// passes, and a 10-digit number fails.
         /// </summary>
         public static readonly string IsPhone =@"^\+?[1-9][0-9]*\d{10}$";
-        public static readonly string IsEmail=@"^[a-zA-Z0-9]+([._\-]*[a-zA-Z0-9])*([a-zA-Z0-9]+[-a-zA-Z0-9]*[a-zA-Z0-9]+.){1,63}[a-zA-Z0-9]+$";
+        public static readonly string IsEmail=@"^[a-zA-Z0-9]+([._\-]*[a-zA-Z0-9])*@([a-zA-Z0-9]+[-a-zA-Z0-9]*[a-zA-Z0-9]+\.){1,63}[a-zA-Z0-9]+$";
         #region 一些常用变量
         public static string EnterpriseID = "0616e33ca0b94f7ab8165229b6b92056";
         public static string RecruiterID = string.Empty;

@@ -132,8 +132,9 @@ namespace RecordServer
                 string prefix = service == Service.Portal ? PortalPrefix : RestPrefix;
                 string path = ctx.Request.Url.AbsolutePath;
                 Func<Req, object> handler = null;
+                // Callers that put a "/" after the base address (base + "/FeedBack/Add") reach the same route.
                 if (path.StartsWith(prefix, StringComparison.OrdinalIgnoreCase))
-                    _routes.TryGetValue(Key(service, ctx.Request.HttpMethod, path.Substring(prefix.Length)), out handler);
+                    _routes.TryGetValue(Key(service, ctx.Request.HttpMethod, path.Substring(prefix.Length).TrimStart('/')), out handler);
                 if (handler == null)
                 {
                     Console.Error.WriteLine("RecordServer: no route for {0} {1} {2}", service, ctx.Request.HttpMethod, path);
