@@ -18,4 +18,8 @@ if ! (exec 3<>"/dev/tcp/127.0.0.1/$port") 2>/dev/null; then
   setsid nohup mono "$root/bin/RecordServer.exe" "$port" "$portal" >"$work/RecordServer.log" 2>&1 &
   for i in $(seq 50); do (exec 3<>"/dev/tcp/127.0.0.1/$port") 2>/dev/null && break; sleep 0.2; done
 fi
-exec mono "$root/bin/$prog.exe" "$@"
+# A program finds its running copy by process name (Process.GetProcessesByName), which Mono takes from the file name of
+# the running executable: each program runs under its own copy of mono, named after it (bin/run/<Program>).
+host="$work/$prog"
+[ -x "$host" ] || ln -f "$(readlink -f "$(command -v mono)")" "$host" 2>/dev/null || cp "$(readlink -f "$(command -v mono)")" "$host"
+exec "$host" "$root/bin/$prog.exe" "$@"

@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Runtime.Serialization;
 
 namespace RecordSystem.Model
@@ -28,5 +29,11 @@ namespace RecordSystem.Model
         public string AUDITIONSTATE { get; set; }     //审核状态
         [DataMember]
         public string ORDERDATE { get; set; }     //预约时间
+        [DataMember]
+        public string DEPTID { get; set; }     //所属部门（应聘者为应聘者部门）
+        [DataMember]
+        public string WantedJob { get; set; }     //应聘岗位编号（StationType.StationID）
+        [DataMember]
+        public List<string> MatrialList { get; set; }     //应聘者材料文件
     }
 }
