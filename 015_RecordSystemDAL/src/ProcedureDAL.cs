@@ -418,7 +418,7 @@ namespace RecordSystem.DAL
 
         public static void SendMaterialChange(string UserID, string FilePath)
         {
-            string url = string.Format("{0}SendMaterialChange?UserID={1}&FilePath={2}&FileType=1", DataExchange.UrlAppendix, UserID, FilePath);
+            string url = string.Format("{0}SendMaterialChange?UserID={1}&FilePath={2}&FileType=1", DataExchange.UrlAppendix, UserID, System.Web.HttpUtility.UrlEncode(FilePath));
             DataExchange.PostMsgFromUrl<string>(url);
         }
 

@@ -263,9 +263,9 @@ namespace RecordSystem.Main
                 btn_Start.Text = _ExceptProcedure == null ? "开始面试" : "继续面试";
             }
             usr_infotab info = DataAcess.GetUserInfoByID(employer.USERID);
-            if (info != null && info.MatrialList != null)
+            if (info != null && info.MATERIALS != null)
             {
-                lst_Matrial.Items.AddRange(info.MatrialList.ToArray());
+                lst_Matrial.Items.AddRange(info.MATERIALS.ToArray());
             }
         }
 
@@ -318,8 +318,8 @@ namespace RecordSystem.Main
                 return;
             }
             Interview interview = new Interview();
-            interview.employer = employer;
-            interview.participantlist = new List<usr_infotab> { _LoginUser };
+            interview.employer = _LoginUser;
+            interview.participantlist = new List<usr_infotab> { employer };
             interview.deviceid = _DeviceID;
             interview.IsLive = true;
             Error error;

@@ -34,6 +34,6 @@ namespace RecordSystem.Model
         [DataMember]
         public string WantedJob { get; set; }     //应聘岗位编号（StationType.StationID）
         [DataMember]
-        public List<string> MatrialList { get; set; }     //应聘者材料文件
+        public List<string> MATERIALS { get; set; }     //应聘者材料文件
     }
 }

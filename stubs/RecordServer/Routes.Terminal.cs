@@ -270,7 +270,7 @@ namespace RecordServer
                 { { "id", c["id"] }, { "userid", c["targetuser"] }, { "content", TerminalText(c, "content") }, { "ctime", TerminalText(c, "mtime") } }).ToList());
             Get("livemsg/getmessage", r => Store["ReturnMsg"].FindAll("EmployeID", r.Q("EmployeID")));
 
-            // 文件：上传的文件记在 UploadFile（upload/用户/文件名），ExistFile 在文件服务上查
+            // 文件：上传的文件记在 UploadFile（upload/用户/文件名），ExistFile 在文件服务与 REST 服务上查
             Post("UploadFile", r =>
             {
                 string path = "upload/" + r.Q("userid") + "/" + r.Q("filename");
@@ -279,7 +279,8 @@ namespace RecordServer
                     { { "path", path }, { "filename", r.Q("filename") }, { "filetype", r.Q("filetype") }, { "userid", r.Q("userid") } }, "id");
                 return path;
             });
-            Post("ExistFile", r => Store["UploadFile"].Items.Any(f => TerminalText(f, "path") == r.Q("filename") || TerminalText(f, "filename") == r.Q("filename")), Service.Files);
+            foreach (Service service in new[] { Service.Files, Service.Rest })     // 011 asks the file service, 015 the REST service
+                Post("ExistFile", r => Store["UploadFile"].Items.Any(f => TerminalText(f, "path") == r.Q("filename") || TerminalText(f, "filename") == r.Q("filename")), service);
             Post("DocumentsPath", r => users.Find("USERID", r.Q("EngagerID")) == null ? null : "upload/" + r.Q("EngagerID") + "/");
             Post("UpdateEngagerMatrial", r => users.Update("USERID", r.Q("EngagerID"), new Dictionary<string, object> { { "MATERIALS", r.Body } }) != null);
             Post("SendMaterialChange", r => TerminalText(Store["MaterialChange"].Add(new Dictionary<string, object>

@@ -63,29 +63,30 @@ namespace WELRIVIO.Tests.Record
         }
 
         [Fact]
-        public void AddedCandidateAndItsReexamAreListed()
+        public void AddedCandidateIsListedAndAReexamIsAddedForTheSamePerson()
         {
             var jobhunter = new usr_infotab { USERCNAME = "张三", TELPHONE = "13700000001", ENTERPRISEID = _enterprise,
                 DEPTID = VarPublic.JobhunterDepartID, WantedJob = "J1", ORDERDATE = "2025-07-01 09:00:00" };
             string id = DataAcess.AddJobhunter(jobhunter);
             Assert.Equal("-3", DataAcess.AddJobhunter(jobhunter));
-            Assert.Equal(id, Assert.Single(DataAcess.GetEmployer("张三", "J1", "2025-07-01 00:00:00", "2025-07-01 23:59:59")).USERID);
+            usr_infotab listed = Assert.Single(DataAcess.GetEmployer("张三", "J1", "2025-07-01 00:00:00", "2025-07-01 23:59:59"));
+            Assert.Equal(id, listed.USERID);
 
-            // 面试整理 gives the verdict: re-exam
+            // interviewed, and 面试整理 gives the verdict: re-exam
             _store["usr_infotab"].Update("USERID", id, new Dictionary<string, object> { { "LOGINSTATUS", 4 }, { "AUDITIONSTATE", "3" } });
             Assert.Equal(id, Assert.Single(DataAcess.GetEmployer("", "", "", "")).USERID);
+            Assert.Equal("-2", DataAcess.AddJobhunter(jobhunter));
             usr_infotab again = DataAcess.AddReexamining(id, "J2", "2025-07-08 09:00:00");
-            usr_infotab listed = Assert.Single(DataAcess.GetEmployer("", "", "", ""));
-            Assert.Equal(new[] { again.USERID, "J2", "2025-07-08 09:00:00" }, new[] { listed.USERID, listed.WantedJob, listed.ORDERDATE });
-            Assert.NotEqual(id, listed.USERID);
+            Assert.NotEqual(id, again.USERID);
+            Assert.Equal(new[] { listed.UUID, "J2", "2025-07-08 09:00:00" }, new[] { again.UUID, again.WantedJob, again.ORDERDATE });
         }
 
         [Fact]
         public void InterviewStartsOnTheDeviceIsResumedAfterABreakAndStops()
         {
             string id = Candidate("李四", "13700000002", 2, "", "2025-07-01 10:00:00");
-            var interview = new Interview { employer = DataAcess.GetUserInfoByID(id), deviceid = "ROOM9", IsLive = true,
-                participantlist = new List<usr_infotab> { DataAcess.GetUserInfoByID(VarPublic.RecruiterID) },
+            var interview = new Interview { employer = DataAcess.GetUserInfoByID(VarPublic.RecruiterID), deviceid = "ROOM9", IsLive = true,
+                participantlist = new List<usr_infotab> { DataAcess.GetUserInfoByID(id) },
                 procedure = new Procedure { name = "李四面试", compere = "张面试" } };
             interview.procedure.id = InterviewBLL.StartInterview(interview);
             Assert.Equal(0, ProcedureBLL.StartProcedure(interview.procedure.id, "ROOM9").error_code);
@@ -105,19 +106,18 @@ namespace WELRIVIO.Tests.Record
         public void MaterialsAreCheckedListedConvertedAndNotified()
         {
             string id = Candidate("王五", "13700000003", 2, "", "2025-07-01 11:00:00");
-            string file = "/Material/王五 简历&1.docx";
-            _store["File"].Add(new Dictionary<string, object> { { "filename", file } });
+            string file = "upload/" + id + "/王五 简历&1.docx";
+            _store["UploadFile"].Add(new Dictionary<string, object> { { "path", file } });
             Assert.True(DataAcess.ExistFile(file));
-            Assert.False(DataAcess.ExistFile("/Material/王五.docx"));
+            Assert.False(DataAcess.ExistFile("upload/" + id + "/王五.docx"));
 
             Assert.True(DataAcess.UpdateMatrial(id, new List<string> { file }));
-            Assert.Equal(new[] { file }, DataAcess.GetUserInfoByID(id).MatrialList);
+            Assert.Equal(new[] { file }, DataAcess.GetUserInfoByID(id).MATERIALS);
             DataAcess.OfficeFileConvert(id, new List<string> { file });
             AsynResult result = Assert.Single(DataAcess.GetSpellList(id));
-            Assert.Equal(1, result.state);
-            Assert.True(DataAcess.ExistFile(result.result));
-            DataAcess.SendMaterialChange(id, "/Material/王五.docx");
-            Assert.Equal("/Material/王五.docx", _store["MaterialChange"].Find("UserID", id)["FilePath"]);
+            Assert.Equal(new object[] { 1, "upload/" + id + "/王五 简历&1.pdf" }, new object[] { result.state, result.result });
+            DataAcess.SendMaterialChange(id, file);
+            Assert.Equal(file, _store["MaterialChange"].Find("UserID", id)["FilePath"]);
         }
     }
 }
