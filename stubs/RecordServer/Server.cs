@@ -155,7 +155,7 @@ namespace RecordServer
             catch (Exception ex)
             {
                 Console.Error.WriteLine("RecordServer: " + ex);
-                resp.StatusCode = 500;
+                try { resp.StatusCode = 500; } catch { }
             }
             finally
             {
