@@ -66,6 +66,17 @@ namespace KeroManage
         {
             // Settings are read first so IsWriteLog is known before any log line is written.
             ReadKeroConfig();
+            //启动刻录服务,获取刻录光驱
+            xtBurn = new XTDataBurnnerClass();
+            xtBurn.OnExitNotify += new _IXTDataBurnnerEvents_OnExitNotifyEventHandler(xtBurn_OnExitNotify);
+            xtBurn.OnDumpLog += new _IXTDataBurnnerEvents_OnDumpLogEventHandler(xtBurn_OnDumpLog);
+            xtBurn.OnChangeDiskNofity += new _IXTDataBurnnerEvents_OnChangeDiskNofityEventHandler(xtBurn_OnChangeDiskNofity);
+            xtBurn.OnBurnProgressNotify += new _IXTDataBurnnerEvents_OnBurnProgressNotifyEventHandler(xtBurn_OnBurnProgressNotify);
+            xtBurn.OnBurnProcessNofity += new _IXTDataBurnnerEvents_OnBurnProcessNofityEventHandler(xtBurn_OnBurnProcessNofity);
+            xtBurn.Initialize(out ErrorCode, out ErrorDes);
+            WriteKeroLog("初始化刻录服务:ErrorCode = " + ErrorCode + "  ErrorDes = " + ErrorDes);
+            for (int i = 0; i < xtBurn.GetDeviceCount(); i++)
+                _BurnDevices.Add(xtBurn.GetDeviceItem(i));
         }
 
         #region 对外公开的方法
@@ -324,8 +335,9 @@ namespace KeroManage
                         else
                         {
                             _KeroTask = null;
+                            error.ErrorText = "未创建刻录任务";
                             WriteKeroLog("开启刻录:" + error.ErrorText);
-                            throw new Exception("未创建刻录任务");
+                            throw new Exception(error.ErrorText);
                         }
                     }
                 }
@@ -455,7 +467,7 @@ namespace KeroManage
             catch (Exception ex)
             {
                 error = new KeroError();
-                error.ErrorType = KeroErrorType.Success;
+                error.ErrorType = KeroErrorType.Fail;
                 error.ErrorText = "反初始化刻录异常:" + ex.Message.ToString();
                 WriteKeroLog(error.ErrorText);
                 return error;
