@@ -10,7 +10,7 @@ namespace LanleZa
     /// names, ended by the double null.
     /// </summary>
     [ComImport, Guid("A444BC5B-BFF3-4C6C-8EE9-85722D363B81"), TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FControl), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("LanleZa._DMXTCEvents\0\0")]
-    public class CALNONORClass : _DMXTC, CALNONOR, _DMXTCEvents_Event
+    public partial class CALNONORClass : _DMXTC, CALNONOR, _DMXTCEvents_Event
     {
         /// <summary>
         /// Every member is an extern InternalCall stub that the runtime forwards to the COM object.

@@ -265,7 +265,7 @@ namespace LanleZa {
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(30)]
         [System.Runtime.CompilerServices.MethodImplAttribute(((System.Runtime.CompilerServices.MethodImplOptions)((System.Runtime.CompilerServices.MethodImplOptions.InternalCall | System.Runtime.CompilerServices.MethodImplOptions.PreserveSig))))]
-        void RENVAVANNetMsg(
+        void TKLNetMsg(
                         int wParam, 
                         int lParam);
 

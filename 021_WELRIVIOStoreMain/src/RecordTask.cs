@@ -87,8 +87,15 @@ namespace WELRIVIO.Store.Main
             FileCheck.CheckAction = new StoreCheck.CheckActionDelegate(CheckChangeFileAction);
             _TaskCheck.Add(FileCheck);
 
+            // 无数据检测
+            StoreCheck DataCheck = new StoreCheck();
+            DataCheck.CheckName = "无数据检测";
+            DataCheck.DoCheck = new StoreCheck.DoCheckDelegate(CheckFileIncrease);
+            DataCheck.CheckAction = new StoreCheck.CheckActionDelegate(CheckFileIncreaseAction);
+            _TaskCheck.Add(DataCheck);
+
             // System.Timers.Timer raises Elapsed on a thread-pool thread every second, so the size
-            // update runs alongside StartRec and ChangeFile.
+            // update and the checks run alongside StartRec and ChangeFile.
             _CheckTimer = new Timer();
             _CheckTimer.Interval = 1000;
             _CheckTimer.Elapsed += new ElapsedEventHandler(_CheckTimer_Elapsed);
@@ -113,6 +120,13 @@ namespace WELRIVIO.Store.Main
                         _NowRecordFile.FileSize = FileInfo.Length;
                     }
                 }
+            }
+
+            // A check whose DoCheck returns false has its CheckAction run.
+            foreach (StoreCheck check in _TaskCheck)
+            {
+                if (!(bool)check.DoCheck())
+                    check.CheckAction(null);
             }
         }
 
@@ -217,8 +231,6 @@ namespace WELRIVIO.Store.Main
                 throw new TaskException(ErrorMainCode.ErrorM_Store, ErrorSubCode.ErrorS_User, "内部异常：生成的录像文件名称重名！");
             }
 
-            // The catch below also catches the TaskException thrown for a negative id. The caller
-            // then gets ErrorS_UnKnowException, never ErrorS_PlayError.
             try
             {
                 //开启存储
@@ -246,6 +258,10 @@ namespace WELRIVIO.Store.Main
                     OnRecordChangeFileEvent(NewRecordFile, null);
 
                 }
+            }
+            catch (TaskException)
+            {
+                throw;
             }
             catch(Exception ex)
             {
