@@ -1,8 +1,5 @@
 namespace AxJKMAINCLIENTOCXLib
 {
-    [System.ComponentModel.DefaultEvent("OnCtrlTV")]
-    [System.ComponentModel.DesignTimeVisible(true)]
-    [System.Windows.Forms.AxHost.ClsidAttribute("{5dafcea8-a2ae-4cdf-8738-49dc3e8249bd}")]
     public partial class AxJkMainClientOcx : System.Windows.Forms.AxHost
     {
         /// <summary>

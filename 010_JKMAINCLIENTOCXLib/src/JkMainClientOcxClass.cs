@@ -13,7 +13,7 @@ namespace JKMAINCLIENTOCXLib
     [System.Runtime.InteropServices.ComSourceInterfaces(typeof(_DJkMainClientOcxEvents))]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate | System.Runtime.InteropServices.TypeLibTypeFlags.FControl)]
-    public class JkMainClientOcxClass : _DJkMainClientOcx, JkMainClientOcx, _DJkMainClientOcxEvents_Event
+    public partial class JkMainClientOcxClass : _DJkMainClientOcx, JkMainClientOcx, _DJkMainClientOcxEvents_Event
     {
         #region _DJkMainClientOcx Members
 
