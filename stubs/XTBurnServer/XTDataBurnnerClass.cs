@@ -91,7 +91,14 @@ namespace XTBurnServerLib
                 services = _Services.ToArray();
             foreach (XTDataBurnnerClass service in services)
             {
-                Delegate d = dispId == 1 ? service.OnDumpLog : dispId == 2 ? service.OnChangeDiskNofity : dispId == 3 ? (Delegate)service.OnBurnProcessNofity : service.OnBurnProgressNotify;
+                Delegate d = null;
+                switch (dispId)
+                {
+                    case 1: d = service.OnDumpLog; break;
+                    case 2: d = service.OnChangeDiskNofity; break;
+                    case 3: d = service.OnBurnProcessNofity; break;
+                    case 4: d = service.OnBurnProgressNotify; break;
+                }
                 try
                 {
                     if (d != null)

@@ -19,7 +19,7 @@ namespace WELRIVIO.Tests.Foundation
         public void Player_and_store_pattern_come_from_the_app_config_or_their_defaults()
         {
             // tests/App.config sets StoreFilePattern and leaves MrCloudPlayer out.
-            Assert.Equal(@"[dir]Media\[taskid].mp4", ApplicationObject.StoreFilePattern);
+            Assert.Equal("[taskid]_[time]", ApplicationObject.StoreFilePattern);
             Assert.Equal(@"C:\MrCloud\MrCloudPlayerSetup.exe", ApplicationObject.MrCloudPlayer);
         }
 

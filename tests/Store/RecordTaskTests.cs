@@ -63,7 +63,7 @@ namespace WELRIVIO.Tests.Store
 
             Assert.Equal(RecordStatus.Recording, task.Status);
             RecordFile file = Assert.Single(task.VedioFiles);
-            Assert.StartsWith(_Disk + DateTime.Now.ToString("yyyyMMdd") + "\\TASK1\\", file.FileName);
+            Assert.StartsWith(_Disk + DateTime.Now.ToString("yyyyMMdd") + "\\TASK1\\TASK1_", file.FileName);
             Assert.EndsWith(".mp4", file.FileName);
             Assert.Equal(new[] { "StartRec channel1 " + file.FileName }, _Proxy.Calls);
 
@@ -90,12 +90,16 @@ namespace WELRIVIO.Tests.Store
         [Fact]
         public void TheFileIsChangedWhenTheSetTimeHasPassed()
         {
+            // File names go to the second: start in the middle of one, so the first check (a second on) names another.
+            while (DateTime.Now.Millisecond < 200 || DateTime.Now.Millisecond > 500)
+                Thread.Sleep(10);
             RecordTask task = NewTask(0, 60);
             task.StartRec();
 
-            for (int i = 0; i < 60 && task.VedioFiles.Count < 2; i++)
+            for (int i = 0; i < 100 && task.VedioFiles.Count < 2; i++)
                 Thread.Sleep(50);
 
+            Assert.Empty(_Errors);
             Assert.Equal(2, task.VedioFiles.Count);
             Assert.NotNull(task.VedioFiles[0].EndTime);
             Assert.Equal("ChangeRecFile 7 " + task.VedioFiles[1].FileName, _Proxy.Calls[1]);
