@@ -43,11 +43,14 @@ namespace RecordServer
         }
 
         /// <summary>The new candidate's USERID, or -5 (no name or phone), -4 (the phone is a user's of another department),
-        /// -3 (the person already waits for an interview), -2 (the person was interviewed: a re-exam is added instead).</summary>
+        /// -3 (the person already waits for an interview), -2 (the person was interviewed: a re-exam is added instead).
+        /// A candidate sent without a department is filed under the jobhunters' one.</summary>
         private object AddJobhunter(Dictionary<string, object> user)
         {
             if (string.IsNullOrEmpty(TerminalText(user, "USERCNAME")) || string.IsNullOrEmpty(TerminalText(user, "TELPHONE")))
                 return "-5";
+            if (string.IsNullOrEmpty(TerminalText(user, "DEPTID")))
+                user["DEPTID"] = TerminalJobhunterDept;     // 023 leaves it to the server
             List<Dictionary<string, object>> same = Store["usr_infotab"].FindAll("TELPHONE", user["TELPHONE"]);
             if (same.Any(u => TerminalText(u, "DEPTID") != TerminalText(user, "DEPTID")))
                 return "-4";
