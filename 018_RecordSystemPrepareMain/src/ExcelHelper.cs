@@ -24,15 +24,15 @@ namespace RecordSystemPrepare.Main
             DataSet ds = new DataSet();
             try
             {
-                // Only a ".xls" extension, in any case, selects the 4/8 pair; every other
-                // extension gets 12/12. HDR=Yes takes the first row as column names, and IMEX=1
+                // Only a ".xls" extension, in any case, selects Jet 4.0/Excel 8; every other
+                // extension gets ACE 12.0/Excel 12. HDR=Yes takes the first row as column names, and IMEX=1
                 // reads mixed-type columns as text.
-                string ExcelConnStr = string.Format("Provider=Microsoft.Jet.OLEDB.{0}.0;Extended Properties='Excel {1}.0;HDR=Yes;IMEX=1';Data Source={2};", ExtensionName.ToUpper() == ".XLS" ? 4 : 12, ExtensionName.ToUpper() == ".XLS" ? 8 : 12, _ExcelPath);
+                string ExcelConnStr = string.Format("Provider=Microsoft.{0}.0;Extended Properties='Excel {1}.0;HDR=Yes;IMEX=1';Data Source={2};", ExtensionName.ToUpper() == ".XLS" ? "Jet.OLEDB.4" : "ACE.OLEDB.12", ExtensionName.ToUpper() == ".XLS" ? 8 : 12, _ExcelPath);
                 // Removing "]" keeps the sheet name from closing the bracket early; the "$" suffix
                 // addresses the whole worksheet.
                 string ExcelSqlStr = "SELECT * FROM [" + (_WorkBookName ?? string.Empty).Replace("]", string.Empty) + "$]";
                 using (OleDbConnection conn = new OleDbConnection(ExcelConnStr))
-                using (OleDbDataAdapter oda = new OleDbDataAdapter(ExcelSqlStr, ExcelConnStr))
+                using (OleDbDataAdapter oda = new OleDbDataAdapter(ExcelSqlStr, conn))
                 {
                     conn.Open();
                     oda.Fill(ds);

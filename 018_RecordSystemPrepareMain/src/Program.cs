@@ -45,8 +45,6 @@ namespace RecordSystemPrepare.Main
                 }
                 else
                 {
-                    PublicFunction.ReadSysConfig();
-
                     WELRIVIO.CombineCommon.ApplicationHelp.AppDic = new Dictionary<WELRIVIO.CombineCommon.Ctrl.AppModule, string>
                 {
                     {WELRIVIO.CombineCommon.Ctrl.AppModule.YiJianAssistant,"一见助手"},
@@ -62,6 +60,8 @@ namespace RecordSystemPrepare.Main
 
                     if (htmlRequest.ContainsKey("EnterPriseId"))
                         PublicFunction.EnterpriseID = htmlRequest["EnterPriseId"];
+
+                    PublicFunction.ReadSysConfig();
 
                     Application.EnableVisualStyles();
                     Application.SetCompatibleTextRenderingDefault(false);

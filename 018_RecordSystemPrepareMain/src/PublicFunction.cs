@@ -125,7 +125,7 @@ namespace RecordSystemPrepare.Main
             // The logger is initialised only when the flag is true, so without it LogManager is
             // never set up here.
             if (bWriteLog)
-                LogManager.Init(TelreRioLogLevel.LogLevelDebug);
+                LogManager.Init(TelreRioLogLevel.ALL);
         }
 
         #endregion

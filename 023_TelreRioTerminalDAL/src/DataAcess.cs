@@ -591,7 +591,7 @@ namespace TelreRioTerminalDAL
         /// <returns></returns>
         public List<StationType> GetJobList(string enterpriseid)
         {
-            string fname = AppDomain.CurrentDomain.BaseDirectory + "\\DB\\Job.xml";
+            string fname = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DB", "Job.xml");
             if(!System.IO.Directory.Exists(System.IO.Path.GetDirectoryName(fname)))
             {
                 System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(fname));
