@@ -137,9 +137,8 @@ namespace AfterMeetingSystem.BLL
         /// <returns></returns>
         public static string GetStoreIP()
         {
-            // This is a fixed value, so every caller gets the same address and moving the store
-            // means editing this line.
-            return "172.16.12.34";
+            // The StoreIP setting, when present, gives the address; otherwise the fixed one.
+            return System.Configuration.ConfigurationManager.AppSettings["StoreIP"] ?? "172.16.12.34";
         }
     }
 }

@@ -102,7 +102,7 @@ namespace AfterMeetingSystem.Main
             Log4netHelper.LogInfo(typeof(Program), "进入main");
             Stopwatch sw1 = new Stopwatch();
             sw1.Start();
-            var result = DataExchangeWithUrl.TestConection();
+            var result = DataExchangeWithUrl.TestConnection();
             sw1.Stop();
             // When the server cannot be reached, only the error box is shown and the program ends.
             if (!result)

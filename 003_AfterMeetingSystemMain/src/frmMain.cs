@@ -3,7 +3,6 @@ using AfterMeetingSystem.Main.Common;
 using AfterMeetingSystem.Main.UserCtrl;
 using RecordSystem.Model;
 using DevComponents.DotNetBar;
-using DevComponents.DotNetBar.Rendering;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -111,6 +110,7 @@ namespace AfterMeetingSystem.Main
             // 
             // timer2
             // 
+            this.timer2.Enabled = true;
             this.timer2.Interval = 30000;
             this.timer2.Tick += new System.EventHandler(this.timer2_Tick);
             // 
@@ -551,7 +551,7 @@ namespace AfterMeetingSystem.Main
         private void frmMain_Load(object sender, EventArgs e)
         {
             Log4netHelper.LogInfo(this.GetType(), "进入frmMain_Load");
-            ShowLoginUser();
+            LoadData();
 
             Log4netHelper.LogInfo(this.GetType(), "置顶完成");
         }
@@ -713,7 +713,7 @@ namespace AfterMeetingSystem.Main
         }
 
         private delegate void LoadFormClose();
-        private void LoadEngager(usr_infotab Engager)
+        internal void LoadEngager(usr_infotab Engager)
         {
             BLL.EngagerBLL ebll = new BLL.EngagerBLL();
             _SelectedEngager = Engager;
@@ -755,7 +755,7 @@ namespace AfterMeetingSystem.Main
         {
             // The connection test runs off the UI thread, and only the label change goes back
             // through Invoke. The label is shown when the test fails.
-            bool success = DataExchangeWithUrl.TestConection();//连接成功标志
+            bool success = DataExchangeWithUrl.TestConnection();//连接成功标志
 
             SetLinkText setLinkText = new SetLinkText(InvokeSetLinkText);
             this.Invoke(setLinkText, new object[] { !success });

@@ -130,6 +130,12 @@ namespace InterviewTerminal.BLL
             {
                 return default(T);
             }
+            finally
+            {
+                // The stream is closed once read: a web response left open (001's ThemeBLL, SpeechBll, KeyMarkBLL,
+                // NoteBLL pass theirs here and keep no hold of it) holds one of the two connections to the server.
+                if (s != null) s.Dispose();
+            }
         }
         /// <summary>
         /// T转换为流

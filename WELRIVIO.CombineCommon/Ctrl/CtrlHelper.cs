@@ -5,7 +5,7 @@ namespace WELRIVIO.CombineCommon.Ctrl
 {
     /// <summary>
     /// 模块主窗体与一见助手之间的消息：本模块的切换请求（MainFormQuit）发给一见助手，由它打开目标模块；
-    /// 一见助手发来的 CtrlGetFocus 把本窗体调到前台。
+    /// 一见助手发来的 CtrlGetFocus 把本窗体调到前台，并以消息所带的查询字符串重新加载（LoadForm）。
     /// </summary>
     public class CtrlHelper
     {
@@ -43,6 +43,9 @@ namespace WELRIVIO.CombineCommon.Ctrl
                 _form.WindowState = FormWindowState.Normal;
             _form.Visible = true;
             _form.Activate();
+            IMainForm main = _form as IMainForm;
+            if (main != null)
+                main.LoadForm(new BackEventAgrs { SrcForm = msg.SrcApp, DesForm = msg.DesApp, Data = msg.Data });
         }
     }
 }
