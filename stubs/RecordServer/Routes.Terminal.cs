@@ -210,7 +210,7 @@ namespace RecordServer
                 i.TryGetValue("employer", out employer);
                 return (people as object[] ?? new object[0]).Concat(new[] { employer }).OfType<Dictionary<string, object>>()
                     .Any(u => TerminalText(u, "USERID") == r.Q("userID"));
-            }).Select(i => i["procedure"]).LastOrDefault());
+            }).Select(i => Store["Procedure"].Find("id", TerminalText(RecordObj(i, "procedure"), "id")) ?? i["procedure"]).LastOrDefault());
             Get("JobhunterShare/list", r => Store["JobhunterShare"].FindAll("JobhunterID", r.Q("jobhunterID")));
             // 共享给谁：所给求职者的共享记录整体换成新表
             Post("JobhunterShare/update", r =>

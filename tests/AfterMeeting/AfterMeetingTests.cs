@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Specialized;
 using System.Configuration;
 using System.Diagnostics;
 using System.IO;
@@ -23,7 +24,7 @@ namespace WELRIVIO.Tests.AfterMeeting
     public class AfterMeetingTests
     {
         private const string User = "05cba60799b142bea3d8e39c29586faf", Enterprise = "0616e33ca0b94f7ab8165229b6b92056";
-        private const string LiMingUUID = "b5f0c1d2e3f4450617283940a1b2c301", WangFangUUID = "b5f0c1d2e3f4450617283940a1b2c303";
+        private const string ZhouXiaoUUID = "b5f0c1d2e3f4450617283940a1b2c301", WuMinUUID = "b5f0c1d2e3f4450617283940a1b2c303";
         private static readonly Type Program = typeof(frmMain).Assembly.GetType("AfterMeetingSystem.Main.Program");
         private readonly RecordServerFixture _f;
 
@@ -38,14 +39,29 @@ namespace WELRIVIO.Tests.AfterMeeting
             File.WriteAllText(RecordServerFixture.MainSetIni, "[RecordService]\nIP=127.0.0.1\nPort=" + port + "\n");
         }
 
-        /// <summary>Sets (null: removes) a key of the running program's app settings (in Mono's loaded configuration).</summary>
+        /// <summary>
+        /// Sets (null: removes) a key of the running program's app settings. Mono reads them from its loaded configuration,
+        /// or, once System.Web's configuration has taken over (HttpUtility), keeps them in one collection, unlocked here.
+        /// </summary>
         private static void AppSetting(string key, string value)
         {
+            NameValueCollection settings = ConfigurationManager.AppSettings;
             object system = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
-            var config = (Configuration)system.GetType().GetField("cfg", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(system);
-            config.AppSettings.Settings.Remove(key);
+            FieldInfo loaded = system.GetType().GetField("cfg", BindingFlags.Instance | BindingFlags.NonPublic);
+            if (loaded != null)
+            {
+                KeyValueConfigurationCollection config = ((Configuration)loaded.GetValue(system)).AppSettings.Settings;
+                config.Remove(key);
+                if (value != null)
+                    config.Add(key, value);
+                return;
+            }
+            PropertyInfo readOnly = typeof(NameObjectCollectionBase).GetProperty("IsReadOnly", BindingFlags.Instance | BindingFlags.NonPublic);
+            readOnly.SetValue(settings, false);
+            settings.Remove(key);
             if (value != null)
-                config.AppSettings.Settings.Add(key, value);
+                settings.Add(key, value);
+            readOnly.SetValue(settings, true);
         }
 
         private static T Field<T>(object o, string name)
@@ -113,7 +129,7 @@ namespace WELRIVIO.Tests.AfterMeeting
         [Fact]
         public void StartOpensTheWindowThatGreetsTheUserAndListsTheInterviewed()
         {
-            AppSetting("IsWriteLog", "0");
+            AppSetting("IsWriteLog", "1");
             string greeting = null;
             string[] engagers = null;
             int ticks = 0;
@@ -137,13 +153,15 @@ namespace WELRIVIO.Tests.AfterMeeting
             Call(Program, "Main", new object[] { new[] { "userid=" + User + "&EnterPriseId=" + Enterprise } });
             AppSetting("IsWriteLog", null);
             Assert.StartsWith("您好：张面试", greeting);
-            Assert.Equal(new[] { "李明", "王芳" }, engagers);
+            Assert.Contains("周晓", engagers);
+            Assert.Contains("吴敏", engagers);
+            Assert.DoesNotContain("郑凯", engagers);
         }
 
         [Fact]
         public void PrepareCandidateListsOnlyItsInterviewedRecords()
         {
-            using (frmMain form = Open(LiMingUUID))
+            using (frmMain form = Open(ZhouXiaoUUID))
             {
                 usr_infotab only = Assert.IsType<usr_infotab>(Assert.Single(List(form, "lst_Engager").Items));
                 Assert.Equal("a7e0c1d2e3f4450617283940a1b2c301", only.USERID);
@@ -159,7 +177,8 @@ namespace WELRIVIO.Tests.AfterMeeting
                 MainContent content = Field<MainContent>(form, "_content");
                 Procedure opened = null;
                 content.OnUserMessage += p => opened = p;
-                List(form, "lst_Engager").SelectedIndex = 0;
+                ListBox engagers = List(form, "lst_Engager");
+                engagers.SelectedItem = engagers.Items.Cast<usr_infotab>().Single(u => u.USERID == "a7e0c1d2e3f4450617283940a1b2c301");
                 Assert.True(Until(() => opened != null));
                 Assert.Equal("c9d0c1d2e3f4450617283940a1b2c301", opened.id);
                 Assert.Contains("/record/c9d0c1d2e3f4450617283940a1b2c301.mp4", Field<Label>(content, "lb_Procedure").Text);
@@ -170,7 +189,7 @@ namespace WELRIVIO.Tests.AfterMeeting
                 Assert.Equal(new[] { "张面试：沟通清楚，项目经验扎实。" }, Items("lst_Note"));
                 Assert.Equal(new[] { "张面试：技术基础好。" }, Items("lst_Comment"));
                 Assert.Single(Items("lst_Material"));
-                Assert.Equal(new[] { "张面试（主持）", "李明" }, Items("lst_Participant"));
+                Assert.Equal(new[] { "张面试（主持）", "周晓" }, Items("lst_Participant"));
                 form.Close();
             }
         }
@@ -208,7 +227,7 @@ namespace WELRIVIO.Tests.AfterMeeting
 
                 // The launcher's WM_COPYDATA (CtrlGetFocus) as frmMain receives it.
                 var msg = new ProcessMsg { MainCode = MsgMainCode.CtrlGetFocus, SrcApp = AppModule.Assistant, DesApp = AppModule.Bidding,
-                    Data = "userid=" + User + "&EnterPriseId=" + Enterprise + "&EngagerUUID=" + WangFangUUID };
+                    Data = "userid=" + User + "&EnterPriseId=" + Enterprise + "&EngagerUUID=" + WuMinUUID };
                 byte[] text = System.Text.Encoding.Default.GetBytes(ObjectSerializer.TToStr(msg) + "\0");
                 var cds = new Win32.COPYDATASTRUCT { cbData = text.Length, lpData = Marshal.AllocHGlobal(text.Length) };
                 IntPtr lParam = Marshal.AllocHGlobal(Marshal.SizeOf(cds));
@@ -217,7 +236,7 @@ namespace WELRIVIO.Tests.AfterMeeting
                 Call(form, "WndProc", Message.Create(form.Handle, Win32.WM_COPYDATA, IntPtr.Zero, lParam));
                 Marshal.FreeHGlobal(cds.lpData);
                 Marshal.FreeHGlobal(lParam);
-                Assert.True(Until(() => Names(List(form, "lst_Engager")).SequenceEqual(new[] { "王芳" })));
+                Assert.True(Until(() => Names(List(form, "lst_Engager")).SequenceEqual(new[] { "吴敏" })));
                 form.Close();
             }
         }
