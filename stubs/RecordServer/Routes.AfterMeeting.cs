@@ -19,6 +19,8 @@ namespace RecordServer
             Get("note/list", r => OfProcedure("Note", r));
             Get("material/show", r => OfProcedure("Material", r));
             Get("participant/show", r => OfProcedure("Participant", r));
+            // 录音文件列表（001 RectRecordBLL）
+            Get("RecRecordFile/list", r => Store["RecRecordFile"].FindAll("proid", r.Q("proid")));
             Get("procedure/getprocedurerecordurl", r => TerminalText(Store["Procedure"].Find("id", r.Q("procedureid")), "record_url"));
         }
 
