@@ -19,6 +19,7 @@ namespace AfterMeetingSystem.BLL
 
             try
             {
+                result = !string.IsNullOrEmpty(DataExchange.LoginServer(UserID, Password));
                 return result;
             }
             catch (Exception)

@@ -108,9 +108,9 @@ namespace AfterMeetingSystem.BLL
         public bool DeleteKeyMark(string ProId, string KeyMarkId)
         {
             string url = remoteUrl + "/delete?access_token=" + ApplicationObject.UserId + "&id=" + ProId + "&kid=" + KeyMarkId;
-            // Only error_code 200 counts as success. Every other code returns false.
+            // Only error_code 200 counts as success. Every other code, or no reply, returns false.
             Error er = DataExchangeWithUrl.PostMsgFromUrl<Error>(url);
-            if (er.error_code == 200)
+            if (er != null && er.error_code == 200)
                 return true;
             else
                 return false;

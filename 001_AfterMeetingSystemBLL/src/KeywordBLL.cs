@@ -60,7 +60,7 @@ namespace AfterMeetingSystem.BLL
         public Keyword UpdateKeyword(string id, Keyword keyword)
         {
             string action = string.Format("keyword/update?access_token={0}", ApplicationObject.UserId);
-            action += string.Format("&id={0}", id);
+            action += string.Format("&tid={0}", id);
             return DataExchangeWithUrl.PostMsgFromUrlWithParams<Keyword, Keyword>(keyword, this.remoteUrl + action);
         }
 
@@ -74,8 +74,9 @@ namespace AfterMeetingSystem.BLL
             // A null id formats as an empty string, giving "&tid=".
             action += string.Format("&tid={0}", id);
             Error err = DataExchangeWithUrl.PostMsgFromUrl<Error>(this.remoteUrl + action);
-            // Success only when error_code is 200; the theme delete checks for 0 instead.
-            if (err.error_code == 200)
+            // Success only when error_code is 200 (no reply is a failure); the theme delete checks
+            // for 0 instead.
+            if (err != null && err.error_code == 200)
                 return true;
             else
             {

@@ -62,7 +62,7 @@ namespace AfterMeetingSystem.BLL
 
         public void Test(string id,Segment[] s)
         {
-            string uri = "http://203.0.113.10:8901/rest/1.0/hyb/summary/createhtml?access_token="+ApplicationObject.UserId+"&id=" + id;
+            string uri = ApplicationObject.RemoteUrl + "summary/createhtml?access_token="+ApplicationObject.UserId+"&id=" + id;
             
             
             string html=DataExchangeWithUrl.PostMsgFromUrlWithParams<string, Segment[]>(s, uri);

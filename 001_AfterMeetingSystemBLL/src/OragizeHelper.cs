@@ -24,7 +24,7 @@ namespace AfterMeetingSystem.BLL
             // "participant/Add?access_token=...&id=42".
             string remotrUrl = DataExchange.UrlAppendix + "participant/" + DALOpeTypes.Add.ToString() + "?access_token=" + ConfigHelper.token + "&id=" + _id;
             WriteLog.WriteTestLog("SetParticipant:Url = " + HideToken(remotrUrl));
-            return DataExchange.GetMsgFromUrl<string>(remotrUrl);
+            return DataExchange.GetMsgFromUrlWithParams<string, Participant>(_participant, remotrUrl);
         }
 
         /// <summary>

@@ -10,10 +10,10 @@ namespace AfterMeetingSystem.BLL
     public class ProcedureBLL
     {
         /// <summary>
-        /// This field is static, so one assignment is shared by every instance. It is sent as
-        /// access_token in the calls below that use it.
+        /// The signed-in user's id, sent as access_token in the calls below that use it, as the
+        /// other calls send ApplicationObject.UserId.
         /// </summary>
-        public static string UserName = null;
+        public static string UserName { get { return ApplicationObject.UserId; } }
         /// <summary>
         /// The address is read once per instance, when the instance is created.
         /// </summary>
@@ -148,9 +148,9 @@ namespace AfterMeetingSystem.BLL
             // A null start date defaults to today, so with both dates null the search covers only
             // the current day.
             sb.AppendFormat("&start_time={0}", (startTime == null) ? DateTime.Now.ToString("yyyy-MM-dd") : Convert.ToDateTime(startTime).ToString("yyyy-MM-dd"));
-            // A given stop date gets " 23:59:59" appended so the whole last day is included. A
-            // null stop date sends only today's date with no time part.
-            sb.AppendFormat("&stop_time={0}", (stopTime == null) ? DateTime.Now.ToString("yyyy-MM-dd") : Convert.ToDateTime(stopTime).ToString("yyyy-MM-dd") + " 23:59:59");
+            // The stop date (today when null) gets " 23:59:59" appended so the whole last day is
+            // included.
+            sb.AppendFormat("&stop_time={0}", ((stopTime == null) ? DateTime.Now : Convert.ToDateTime(stopTime)).ToString("yyyy-MM-dd") + " 23:59:59");
             sb.AppendFormat("&compere={0}", compere);
             sb.AppendFormat("&department={0}", department);
             sb.AppendFormat("&name={0}", name);

@@ -129,11 +129,10 @@ namespace AfterMeetingSystem.BLL
             string uri = string.Format("sys_theme/delete?access_token={0}", ApplicationObject.UserId);
             uri += string.Format("&tid={0}",id);
 
-            // Success only when the reply's error_code is 0; a null reply is not checked and
-            // reaches error_code, so it throws NullReferenceException instead of returning false.
+            // Success only when the reply's error_code is 0; no reply returns false.
             Error iError=DataExchangeWithUrl.PostMsgFromUrl<Error>(remoteUrl + uri);
 
-            if (iError.error_code == 0)
+            if (iError != null && iError.error_code == 0)
                 return true;
             else
                 return false;

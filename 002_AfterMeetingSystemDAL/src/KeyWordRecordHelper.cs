@@ -8,7 +8,7 @@ namespace AfterMeetingSystem.DAL
     {
         public static KeyMark AddKeyWordRecord(KeyMark _KeyMark, string id, string sid)
         {
-            string Url = DataExchange.UrlAppendix + "procedure/" + DALOpeTypes.Add
+            string Url = DataExchange.UrlAppendix + "KeyMark/" + DALOpeTypes.Add
                 + "?access_token=" + ConfigHelper.token
                 + "&id=" + Uri.EscapeDataString(id ?? string.Empty)
                + "&sid=" + Uri.EscapeDataString(sid ?? string.Empty);
@@ -17,7 +17,7 @@ namespace AfterMeetingSystem.DAL
 
         public static KeyMark UpdateKeyWordRecord(KeyMark _KeyMark, string id)
         {
-            string Url = DataExchange.UrlAppendix + "procedure/" + DALOpeTypes.Update
+            string Url = DataExchange.UrlAppendix + "KeyMark/" + DALOpeTypes.Update
                 + "?access_token=" + ConfigHelper.token
                 + "&id=" + Uri.EscapeDataString(id ?? string.Empty);
             return DataExchange.GetMsgFromUrlWithParams<KeyMark, KeyMark>(_KeyMark, Url);

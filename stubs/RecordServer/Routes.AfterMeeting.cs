@@ -18,10 +18,14 @@ namespace RecordServer
             Get("KeyMark/list", r => Store["KeyMark"].Items.Where(k => Is(k, "procedure_id", r.Q("id")) && Is(k, "speech_id", r.Q("sid"))).ToList());
             Get("note/list", r => OfProcedure("Note", r));
             Get("material/show", r => OfProcedure("Material", r));
-            Get("participant/show", r => OfProcedure("Participant", r));
+            // 参与人员（001 ParticipantBLL 两种，OragizeHelper 的 participant/List）
+            foreach (string path in new[] { "participant/show", "participant/GetParticipantList", "participant/List" })
+                Get(path, r => OfProcedure("Participant", r));
             // 录音文件列表（001 RectRecordBLL）
             Get("RecRecordFile/list", r => Store["RecRecordFile"].FindAll("proid", r.Q("proid")));
-            Get("procedure/getprocedurerecordurl", r => TerminalText(Store["Procedure"].Find("id", r.Q("procedureid")), "record_url"));
+            // 录像地址与录像流（001 ProcedureBLL）：只给服务的用户（access_token）
+            foreach (string path in new[] { "procedure/getprocedurerecordurl", "procedure/record_stream" })
+                Get(path, r => BllUser(r) == null ? null : TerminalText(Store["Procedure"].Find("id", r.Q("procedureid") ?? r.Q("id")), "record_url"));
         }
 
         /// <summary>An empty condition matches every item.</summary>

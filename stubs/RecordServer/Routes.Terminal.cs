@@ -96,8 +96,9 @@ namespace RecordServer
         {
             Collection users = Store["usr_infotab"];
 
-            // 登录与在线（011 DataExchange）：令牌即用户ID
-            Get("token/showincs", r => TerminalText(TerminalUser(r.Q("name"), r.Q("signature"), null), "USERID"));
+            // 登录与在线（011 DataExchange；002 DataExchange.LoginServer 的 token/Login）：令牌即用户ID
+            foreach (string path in new[] { "token/showincs", "token/Login" })
+                Get(path, r => TerminalText(TerminalUser(r.Q("name"), r.Q("signature"), null), "USERID"));
             Get("token/showEnterpriseincs", r => TerminalText(TerminalUser(r.Q("name"), r.Q("signature"), r.Q("enterprise")), "USERID"));
             Post("login", r =>
             {
@@ -127,13 +128,14 @@ namespace RecordServer
                     Store["usr_roletab"].Items.Add(new Dictionary<string, object> { { "USERID", r.Q("userId") }, { "ROLEID", "Admin" } });
                 return true;
             });
-            // 短信验证码：记下发出的码
-            Post("CS/getMessage", r =>
-            {
-                Dictionary<string, object> msg = Store["MobileShortMsg"].Add(r.BodyObj, "id");
-                msg["random"] = new Random().Next(100000, 1000000).ToString();
-                return new Dictionary<string, object> { { "id", msg["id"] }, { "code", 0 } };
-            });
+            // 短信验证码：记下发出的码（011 的 CS/getMessage，001 MobileInform 的 getMessage）
+            foreach (string path in new[] { "CS/getMessage", "getMessage" })
+                Post(path, r =>
+                {
+                    Dictionary<string, object> msg = Store["MobileShortMsg"].Add(r.BodyObj, "id");
+                    msg["random"] = new Random().Next(100000, 1000000).ToString();
+                    return new Dictionary<string, object> { { "id", msg["id"] }, { "code", 0 } };
+                });
 
             // 门户（XTXK.Portal.PortalService.svc）
             Post("getEnterpriselist_PC", r =>
@@ -221,7 +223,8 @@ namespace RecordServer
                 Store["JobhunterShare"].Items.AddRange(list);
                 return true;
             });
-            Get("word/list", r => Store["Word"].FindAll("userid", r.Q("userid") ?? r.Q("access_token")));
+            foreach (string path in new[] { "word/list", "word/Top" })     // 001 WordBLL.GetWords asks word/Top
+                Get(path, r => Store["Word"].FindAll("userid", r.Q("userid") ?? r.Q("access_token")));
             // 人才库：企业的求职者，姓名或岗位含关键字，按 start/limit 分页
             Post("Talents/Get", r =>
             {
@@ -285,9 +288,10 @@ namespace RecordServer
             Post("UpdateEngagerMatrial", r => users.Update("USERID", r.Q("EngagerID"), new Dictionary<string, object> { { "MATERIALS", r.Body } }) != null);
             Post("SendMaterialChange", r => TerminalText(Store["MaterialChange"].Add(new Dictionary<string, object>
                 { { "UserID", r.Q("UserID") }, { "FilePath", r.Q("FilePath") }, { "FileType", r.Q("FileType") } }, "id"), "id"));
-            // 转换服务：每个文件一条转换结果（PDF），答复为结果编号
-            Post("OfficeFileConvert", r => string.Join(",", (r.Body as object[] ?? new object[0]).OfType<string>().Select(p => TerminalText(Store["AsynResult"].Add(new Dictionary<string, object>
-                { { "userid", r.Q("userID") }, { "filename", p }, { "result", Path.ChangeExtension(p, ".pdf") }, { "state", 1 } }, "id"), "id"))), Service.Convert);
+            // 转换服务：每个文件一条转换结果（PDF），答复为结果编号；简历上传（001/011 EngagerBLL.ResumeUpload）在 REST 服务上转换
+            foreach (Service service in new[] { Service.Convert, Service.Rest })
+                Post("OfficeFileConvert", r => string.Join(",", (r.Body as object[] ?? new object[0]).OfType<string>().Select(p => TerminalText(Store["AsynResult"].Add(new Dictionary<string, object>
+                { { "userid", r.Q("userID") }, { "filename", p }, { "result", Path.ChangeExtension(p, ".pdf") }, { "state", 1 } }, "id"), "id"))), service);
             Get("token/spellList", r => Store["AsynResult"].FindAll("userid", r.Q("access_token")), Service.Convert);
 
             // 反馈与版本记录

@@ -11,6 +11,7 @@ using System.Linq;
 using System.Net;
 using System.Reflection;
 using System.Text;
+using System.Text.RegularExpressions;
 using System.Threading;
 using System.Web.Script.Serialization;
 
@@ -33,8 +34,12 @@ namespace RecordServer
         /// <summary>Query value, or null when absent.</summary>
         public string Q(string name) { return Query[name]; }
 
-        /// <summary>The JSON body as read (object: Dictionary&lt;string,object&gt;, array: object[], or a plain value), null when empty.</summary>
-        public object Body { get { return string.IsNullOrWhiteSpace(BodyText) ? null : Json.DeserializeObject(BodyText); } }
+        /// <summary>The JSON body as read (object: Dictionary&lt;string,object&gt;, array: object[], or a plain value), null when empty.
+        /// A date the clients' DataContractJsonSerializer writes with its offset ("\/Date(ms+0800)\/") is read as the UTC date.</summary>
+        public object Body
+        {
+            get { return string.IsNullOrWhiteSpace(BodyText) ? null : Json.DeserializeObject(Regex.Replace(BodyText, @"\\/Date\((-?\d+)[+-]\d{4}\)\\/", @"\/Date($1)\/")); }
+        }
 
         /// <summary>The JSON body as an object.</summary>
         public Dictionary<string, object> BodyObj { get { return Body as Dictionary<string, object>; } }
