@@ -140,6 +140,10 @@ namespace WELRIVIO.Tests.Burn
             Process p = Process.Start(server, "30");
             try
             {
+                // Under load the child may still carry the runner's name until its exec is done.
+                for (int i = 0; i < 50 && Process.GetProcessById(p.Id).ProcessName != "XTBurnServer"; i++)
+                    System.Threading.Thread.Sleep(100);
+
                 KeroError error = _Kero.CancelBurn();
 
                 Assert.Equal(KeroErrorType.Success, error.ErrorType);
