@@ -22,6 +22,7 @@ namespace AfterMeetingSystem.Main
         private Procedure _procedure;
         private readonly ListBox lst_Engager = new ListBox();
         private readonly Label lb_Procedure = new Label();
+        private readonly Button btn_ExportDisk = new Button { Text = "导出光盘", Dock = DockStyle.Right, Width = 100, Enabled = false };
         private readonly ListBox lst_Theme, lst_Speech, lst_KeyMark, lst_Note, lst_Comment, lst_Material, lst_Participant;
 
         /// <param name="owner">主窗体，选中的应聘者交给它打开记录（LoadEngager）</param>
@@ -41,8 +42,11 @@ namespace AfterMeetingSystem.Main
             lst_Comment = AddList(record, "评论");
             lst_Material = AddList(record, "会议材料");
             lst_Participant = AddList(record, "参与人");
-            lb_Procedure.Dock = DockStyle.Top;
-            lb_Procedure.Height = 48;
+            lb_Procedure.Dock = DockStyle.Fill;
+            Panel header = new Panel { Dock = DockStyle.Top, Height = 48 };
+            header.Controls.Add(lb_Procedure);
+            header.Controls.Add(btn_ExportDisk);
+            btn_ExportDisk.Click += btn_ExportDisk_Click;
             GroupBox engagers = new GroupBox { Text = "面试人员", Dock = DockStyle.Left, Width = 220 };
             lst_Engager.Dock = DockStyle.Fill;
             lst_Engager.IntegralHeight = false;
@@ -50,7 +54,7 @@ namespace AfterMeetingSystem.Main
             lst_Engager.SelectedIndexChanged += lst_Engager_SelectedIndexChanged;
             engagers.Controls.Add(lst_Engager);
             Controls.Add(record);
-            Controls.Add(lb_Procedure);
+            Controls.Add(header);
             Controls.Add(engagers);
         }
 
@@ -78,6 +82,7 @@ namespace AfterMeetingSystem.Main
             lst_Engager.Items.Clear();
             _procedure = null;
             lb_Procedure.Text = "";
+            btn_ExportDisk.Enabled = false;
             foreach (ListBox list in new[] { lst_Theme, lst_Speech, lst_KeyMark, lst_Note, lst_Comment, lst_Material, lst_Participant })
                 list.Items.Clear();
         }
@@ -115,12 +120,19 @@ namespace AfterMeetingSystem.Main
             ac.BeginInvoke(null, null);
         }
 
+        private void btn_ExportDisk_Click(object sender, EventArgs e)
+        {
+            using (Export.Disk.frmExportDisk form = new Export.Disk.frmExportDisk(_procedure))
+                form.ShowDialog(this);
+        }
+
         /// <summary>
         /// 打开应聘者的面试记录
         /// </summary>
         public void LoadProcedure(Procedure procedure, usr_infotab engager)
         {
             _procedure = procedure;
+            btn_ExportDisk.Enabled = procedure != null;
             string id = procedure?.id;
             lb_Procedure.Text = engager.USERCNAME + "：" + (procedure == null ? "无面试记录" : procedure.name + "  " + procedure.start_time
                 + " - " + procedure.stop_time + "\r\n录像：" + new ProcedureBLL().GetProcedureRecordUrl(id));

@@ -147,16 +147,16 @@ namespace WELRIVIO.Start.Common
         /// </summary>
         public string FtpHost = "";
         /// <summary>
-        /// FTP 用户名 = msg
+        /// FTP 用户名 = msg（mainset.ini [Ftp] UserName）
         /// </summary>
-        public string FtpUserName = "msg";
+        public string FtpUserName = new IniFile(@"D:\NetMcSet\mainset.ini").ReadString("Ftp", "UserName", "msg");
         /// <summary>
-        /// FTP 密码
+        /// FTP 密码（mainset.ini [Ftp] Password）
         /// </summary>
-        public string FtpPws = "YOUR_FTP_PASSWORD";
+        public string FtpPws = new IniFile(@"D:\NetMcSet\mainset.ini").ReadString("Ftp", "Password", "YOUR_FTP_PASSWORD");
         /// <summary>
-        /// FTP 端口 = 21
+        /// FTP 端口 = 21（mainset.ini [Ftp] Port）
         /// </summary>
-        public int FtpPort = 21;
+        public int FtpPort = new IniFile(@"D:\NetMcSet\mainset.ini").ReadInteger("Ftp", "Port", 21);
     }
 }

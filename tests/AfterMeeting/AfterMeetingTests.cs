@@ -64,7 +64,7 @@ namespace WELRIVIO.Tests.AfterMeeting
             readOnly.SetValue(settings, true);
         }
 
-        private static T Field<T>(object o, string name)
+        internal static T Field<T>(object o, string name)
         {
             return (T)o.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(o);
         }
@@ -75,7 +75,7 @@ namespace WELRIVIO.Tests.AfterMeeting
             return t.GetMethod(name, BindingFlags.Instance | BindingFlags.Static | BindingFlags.NonPublic).Invoke(o is Type ? null : o, args);
         }
 
-        private static bool Until(Func<bool> done)
+        internal static bool Until(Func<bool> done)
         {
             Stopwatch sw = Stopwatch.StartNew();
             while (!done() && sw.ElapsedMilliseconds < 20000)
