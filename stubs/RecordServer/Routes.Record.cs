@@ -1,7 +1,8 @@
 // Part of the record server stand-in (see Server.cs): the calls of 面试记录 (015 RecordSystem.DAL) that Routes.Terminal.cs
 // does not answer, written by the JSON fields so that 023 calling the same paths is served too: adding a candidate
 // (usr_infotab; LOGINSTATUS 2 waits for the interview, 5 is in an interview, 4 was interviewed), interviews and their
-// procedures (Interview, Procedure; state 1 ready, 2 running, 3 recorded) and the live-stream path of a candidate.
+// procedures (Interview, Procedure; state 1 ready, 2 running, 3 recorded; its people are its Participant items) and the
+// live-stream path of a candidate.
 // The candidates' list, re-exams, stations and materials are Routes.Terminal.cs's. Seed: seed/record.json.
 using System;
 using System.Collections.Generic;
@@ -64,7 +65,7 @@ namespace RecordServer
             return TerminalText(Store["usr_infotab"].Add(user, "USERID"), "USERID");
         }
 
-        /// <summary>Stores the interview and its procedure (ready); returns the procedure's id.</summary>
+        /// <summary>Stores the interview, its procedure (ready) and the procedure's participants; returns the procedure's id.</summary>
         private object CreateInterview(Dictionary<string, object> interview)
         {
             if (interview == null)
@@ -75,6 +76,16 @@ namespace RecordServer
             Store["Procedure"].Add(procedure, "id");
             interview["procedure"] = procedure;
             Store["Interview"].Items.Add(interview);
+            // 其人员即流程的参与人员（001 participant/*）：用人部门为主持人，排在前面
+            Dictionary<string, object> employer = RecordObj(interview, "employer");
+            foreach (Dictionary<string, object> person in RecordPeople(interview).OrderBy(p => p != employer))
+            {
+                Dictionary<string, object> user = Store["usr_infotab"].Find("USERID", TerminalText(person, "USERID")) ?? person;
+                Store["Participant"].Items.Add(new Dictionary<string, object> { { "procedure_id", procedure["id"] },
+                    { "id", TerminalText(user, "USERID") }, { "name", TerminalText(user, "USERCNAME") }, { "is_compere", person == employer },
+                    { "userclass", TerminalText(user, "DEPTID") == TerminalJobhunterDept ? 1 : 0 },
+                    { "department", TerminalText(Store["Department"].Find("id", TerminalText(user, "DEPTID")), "name") ?? "" } });
+            }
             return TerminalText(procedure, "id");
         }
 

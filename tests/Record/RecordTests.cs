@@ -89,6 +89,9 @@ namespace WELRIVIO.Tests.Record
                 participantlist = new List<usr_infotab> { DataAcess.GetUserInfoByID(id) },
                 procedure = new Procedure { name = "李四面试", compere = "张面试" } };
             interview.procedure.id = InterviewBLL.StartInterview(interview);
+            // 面试整理 (001) lists the interview's people: the recruiter as compere, then the candidate
+            List<Participant> people = new AfterMeetingSystem.BLL.ParticipantBLL().GetParticipant(interview.procedure.id);
+            Assert.Equal(new object[] { VarPublic.RecruiterID, true, id, false }, people.SelectMany(p => new object[] { p.id, p.is_compere }));
             Assert.Equal(0, ProcedureBLL.StartProcedure(interview.procedure.id, "ROOM9").error_code);
             Assert.True(InterviewBLL.SetLiveStreamUrl(id, "http://127.0.0.1:1935/" + interview.procedure.id + ".mp4"));
             Assert.Equal(5, DataAcess.GetUserInfoByID(id).LOGINSTATUS);
