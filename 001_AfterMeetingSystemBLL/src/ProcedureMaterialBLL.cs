@@ -61,7 +61,7 @@ namespace AfterMeetingSystem.BLL
             // Name, memo and type are sent in the query string as well as inside the posted
             // material.
             sb.AppendFormat("&name={0}", material.name);
-            sb.AppendFormat("&memo={0}", material.memo);
+            sb.AppendFormat("&memo={0}", System.Web.HttpUtility.UrlEncode(material.memo));
             sb.AppendFormat("&type={0}", material.type);
             
             Material iMatetial = null;

@@ -127,7 +127,7 @@ namespace AfterMeetingSystem.BLL
         public void DealWork(string ProID, string tid, string worker_id, string state, string end_time, string memo)
         {
             // worker_name is always sent empty, whatever the worker.
-            string action = remoteUrl + string.Format("/deal?access_token={0}&id={1}&tid={2}&worker_id={3}&worker_name={4}&state={5}&end_time={6}&memo={7}", ApplicationObject.UserId, ProID, tid, worker_id, "", state, end_time, memo);
+            string action = remoteUrl + string.Format("/deal?access_token={0}&id={1}&tid={2}&worker_id={3}&worker_name={4}&state={5}&end_time={6}&memo={7}", ApplicationObject.UserId, ProID, tid, worker_id, "", state, end_time, System.Web.HttpUtility.UrlEncode(memo));
             string result = DataExchangeWithUrl.PostMsgFromUrl<string>(action);
         }
 

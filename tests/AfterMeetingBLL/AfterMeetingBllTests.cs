@@ -256,6 +256,8 @@ namespace WELRIVIO.Tests.AfterMeetingBLL
             Theme dealt = Assert.Single(bll.SearchTheme(pro, Manager, null, "1"));
             Assert.Equal(new[] { "刘经理", "2026-12-20", "跟进" }, new[] { dealt.worker_name, dealt.end_time, dealt.memo });
             Assert.Empty(bll.SearchTheme(pro, Manager, null, "1", null, "2026-12-19"));
+            bll.DealWork(pro, theme.id, Manager, "1", "2026-12-20", "跟进 & 复试");
+            Assert.Equal("跟进 & 复试", Assert.Single(bll.SearchTheme(pro, Manager, null, "1")).memo);
             Assert.False(bll.ThemeRelate(theme.id));
             bll.CreateTheme(new Theme { name = "复盘", link_id = theme.id }, pro);
             Assert.True(bll.ThemeRelate(theme.id));
