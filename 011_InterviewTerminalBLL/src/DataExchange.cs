@@ -171,7 +171,7 @@ namespace InterviewTerminal.BLL
                 byte[] bytes = ms.ToArray();
                 WebClient myWebClient = new WebClient();
                 myWebClient.Headers["Content-type"] = "application/JSON";
-                Byte[] responseBytes = myWebClient.UploadData(url, type, bytes);
+                Byte[] responseBytes = type == "GET" ? myWebClient.DownloadData(url) : myWebClient.UploadData(url, type, bytes);
             }
             catch (System.Exception err)
             {
@@ -197,7 +197,7 @@ namespace InterviewTerminal.BLL
         {
 
 
-            string remoteUrl = GetBaseUrl() + "token/showincs?&name=" + UserID + "&signature=" + Password;
+            string remoteUrl = GetBaseUrl() + "token/showincs?&name=" + Uri.EscapeDataString(UserID) + "&signature=" + Uri.EscapeDataString(Password);
 
             return GetMsgFromUrl<string>(remoteUrl);
 
@@ -215,7 +215,7 @@ namespace InterviewTerminal.BLL
         public static string LoginServer(string companyName, string UserID, string Password)
         {
 
-            string remoteUrl = GetBaseUrl() + "token/showEnterpriseincs?name=" + UserID + "&signature=" + Password
+            string remoteUrl = GetBaseUrl() + "token/showEnterpriseincs?name=" + Uri.EscapeDataString(UserID) + "&signature=" + Uri.EscapeDataString(Password)
                 + "&enterprise=" + companyName;
             return GetMsgFromUrl<string>(remoteUrl);
 

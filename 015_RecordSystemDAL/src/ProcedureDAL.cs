@@ -381,7 +381,7 @@ namespace RecordSystem.DAL
         /// <returns>登录服务器是否成功</returns>
         public static string LoginServer(string UserID, string Password)
         {
-            string url = UrlAppendix + "token/" + DALOpeTypes.AddToken + "?name=" + UserID + "&signature=" + Password;
+            string url = UrlAppendix + "token/" + DALOpeTypes.AddToken + "?name=" + Uri.EscapeDataString(UserID) + "&signature=" + Uri.EscapeDataString(Password);
             return GetMsgFromUrl<string>(url);
         }
 

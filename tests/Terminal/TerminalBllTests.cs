@@ -44,6 +44,9 @@ namespace WELRIVIO.Tests.Terminal
             Assert.Null(DataExchange.LoginServer1("hr02", "wrong"));
             Assert.Equal(Recruiter, DataExchange.LoginServer(Enterprise, "hr02", "123456"));
             Assert.Null(DataExchange.LoginServer("other", "hr02", "123456"));
+            string own = (string)_f.Server.Store["usr_infotab"].Add(new Dictionary<string, object> { { "USERNAME", "hr03" }, { "PASSWORD", "a&b+c" }, { "ENTERPRISEID", "other" } }, "USERID")["USERID"];
+            Assert.Equal(own, DataExchange.LoginServer1("hr03", "a&b+c"));
+            Assert.Equal(own, DataExchange.LoginServer("other", "hr03", "a&b+c"));
             Assert.Equal("示例企业", DataExchange.Login(new LoginPara { username = "hr02", password = "123456" }).EnterpriseName);
             CSLoginBackData back = DataExchange.TerminalLogin(new CSLoginPara { username = "hr02", password = "123456", deviceid = "T01" });
             Assert.Equal(Enterprise, back.ENTERPRISEID);
