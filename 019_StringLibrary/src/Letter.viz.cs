@@ -92,6 +92,10 @@ namespace StringLibrary
             {
                 return false;
             }
+            if (null == this.Pinyins || null == t.Pinyins)
+            {
+                return null == this.Pinyins && null == t.Pinyins;
+            }
             // Lengths must match first so the index loop stays within t.Pinyins; the same readings
             // in another order compare unequal.
             if (this.Pinyins.Length != t.Pinyins.Length)
