@@ -15,7 +15,6 @@ namespace StringLibrary
         /// </summary>
         public LetterParser()
         {
-            m_object = new object();
         }
 
         /// <summary>
@@ -37,7 +36,7 @@ namespace StringLibrary
                     if (source[i].IsChinese())
                     {
                         // Check, add and read stay under one lock because Dictionary.Add throws on
-                        // a duplicate key; the lock object belongs to this parser instance.
+                        // a duplicate key; the lock object is shared by all parser instances.
                         lock (m_object)
                         {
                             if (!LetterCacher.Instance.Phonetics.ContainsKey(source[i]))
@@ -119,7 +118,7 @@ namespace StringLibrary
             return array;
         }
 
-        private object m_object;
+        private static readonly object m_object = new object();
     }
 
     #endregion
