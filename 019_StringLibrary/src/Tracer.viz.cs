@@ -12,7 +12,7 @@ namespace StringLibrary
         private const int WM_TRACE = 0x0590;
 
         [DllImport("user32.dll")]
-        private static extern int PostMessage(IntPtr hWnd, int Msg, int wParam, int lParam);
+        private static extern int PostMessage(IntPtr hWnd, int Msg, IntPtr wParam, IntPtr lParam);
 
         /// <summary>
         /// ctor
@@ -41,8 +41,7 @@ namespace StringLibrary
         {
             // Nothing here frees this BSTR; whoever receives the message owns it.
             var str = Marshal.StringToBSTR(info);
-            int ptr = str.ToInt32();
-            PostMessage(m_handle, WM_TRACE, 0, ptr);
+            PostMessage(m_handle, WM_TRACE, IntPtr.Zero, str);
         }
 
         private OutputEventHandler m_outputer;
