@@ -3,7 +3,7 @@
  * which 016 RecordSystem.Main drives through PcDvsAPI. There is no device here: every call reports success (0; for
  * PcDvs_DeviceIsOut, 0 means the device is plugged in) and writes one line "PcDvs: ..." to standard error, so a run
  * shows what the program asked of the device. Built with gcc into bin/ as libdll_PcDvs.so (see
- * 016_RecordSystemMain/RecordSystem.Main.csproj); RecordSystem.Main.exe.config maps the Windows path to it (<dllmap>).
+ * RecordSystem.Main/RecordSystem.Main.csproj); RecordSystem.Main.exe.config maps the Windows path to it (<dllmap>).
  */
 #include <stdio.h>
 
