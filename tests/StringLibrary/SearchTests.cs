@@ -55,7 +55,7 @@ namespace WELRIVIO.Tests.StringLibrary
             AssertIndex(algorithm, "ab", "abc", -1);
         }
 
-        // KMP needs a filter of at least one character (KMP.viz.cs GetNextVal).
+        // KMP needs a filter of at least one character (KMP.cs GetNextVal).
         [Theory]
         [InlineData("BF")]
         [InlineData("Sunday")]
