@@ -6,7 +6,7 @@ namespace AxJKMAINCLIENTOCXLib
     public partial class AxJkMainClientOcx : AxHost
     {
         /// <summary>
-        /// The handler fields of the events in AxInterop.JKMAINCLIENTOCXLib.2.cs and AxJkMainClientOcx.cs.
+        /// The handler fields of the events in AxJkMainClientOcx.MatrixAndTSEvents.cs and AxJkMainClientOcx.cs.
         /// </summary>
         private _DJkMainClientOcxEvents_OnReceiveDataStationEventHandler s;
         private _DJkMainClientOcxEvents_OnTransparentCommandEventHandler t;
