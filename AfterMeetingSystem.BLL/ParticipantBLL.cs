@@ -29,19 +29,19 @@ namespace AfterMeetingSystem.BLL
             StringBuilder sb = new StringBuilder();
             sb.AppendFormat("participant/show?access_token={0}", ApplicationObject.UserId);
             sb.AppendFormat("&id={0}",id);
-            List<Participant> m = null;
+            List<Participant> participants = null;
             // Any exception, from the network or from parsing, returns null. That is the same
             // value as a missing list, so callers cannot tell the two apart.
             try
             {
-                m = DataExchangeWithUrl.GetMsgFromUrl<List<Participant>>(remoteUrl + sb.ToString());
+                participants = DataExchangeWithUrl.GetMsgFromUrl<List<Participant>>(remoteUrl + sb.ToString());
             }
             catch
             {
                 return null;
             }
         
-            return m;
+            return participants;
         }
 
         /// <summary>

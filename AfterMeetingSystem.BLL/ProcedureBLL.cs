@@ -91,11 +91,11 @@ namespace AfterMeetingSystem.BLL
             List<Procedure_type> retv = null;
             try
             {
-                Procedure_type[] ss = DataExchangeWithUrl.GetMsgFromUrl<Procedure_type[]>(remoteUrl + url);
-                if (ss != null && ss.Length > 0)
+                Procedure_type[] categories = DataExchangeWithUrl.GetMsgFromUrl<Procedure_type[]>(remoteUrl + url);
+                if (categories != null && categories.Length > 0)
                 {
                     retv = new List<Procedure_type>();
-                    retv.AddRange(ss);
+                    retv.AddRange(categories);
                 }
             }
             catch

@@ -132,18 +132,18 @@ namespace AfterMeetingSystem.Main
             if (ConfigurationManager.AppSettings["Maping"] != null)
             {
                 string maping = ConfigurationManager.AppSettings["Maping"].ToString();
-                string[] ss = maping.Split(';');
-                if (ss.Length > 0)
+                string[] entries = maping.Split(';');
+                if (entries.Length > 0)
                 {
-                    foreach (string item in ss)
+                    foreach (string item in entries)
                     {
-                        string[] m = item.Split('|');
+                        string[] parts = item.Split('|');
                         // Each entry must have exactly one '|'. For "a|b;c|d;a|x", a maps to b and
                         // c to d, because the first key wins. An empty entry from a trailing ';'
                         // is skipped.
-                        if (m.Length == 2 && !ApplicationObject.FtpDirMaps.ContainsKey(m[0]))
+                        if (parts.Length == 2 && !ApplicationObject.FtpDirMaps.ContainsKey(parts[0]))
                         {
-                            ApplicationObject.FtpDirMaps.Add(m[0], m[1]);
+                            ApplicationObject.FtpDirMaps.Add(parts[0], parts[1]);
                         }
                     }
                 }

@@ -42,9 +42,9 @@ namespace InterviewTerminal.BLL
             GetBytesThroughMs(Url, "POST", ref ms);
             if (null != ms)
             {
-                T _NVList = SToT<T>(ms);
+                T result = SToT<T>(ms);
                 ms.Dispose();
-                return _NVList;
+                return result;
             }
             return default(T);
 
@@ -148,8 +148,8 @@ namespace InterviewTerminal.BLL
             try
             {
                 MemoryStream ms = new MemoryStream();
-                DataContractJsonSerializer WNRequest = new DataContractJsonSerializer(dt.GetType());
-                WNRequest.WriteObject(ms, dt);
+                DataContractJsonSerializer serializer = new DataContractJsonSerializer(dt.GetType());
+                serializer.WriteObject(ms, dt);
                 return ms;
             }
             catch

@@ -310,9 +310,9 @@ namespace KeroManage
                                 // constant files totalling 2048 and a first recording of 1,500,000
                                 // bytes (1464) give 3512. Only the first recording is tested here;
                                 // the rest are queued one at a time as each completes.
-                                long iscanbeloadfile = _KeroTask.ConstFileSize + firstitem.FileSize;
+                                long requiredSize = _KeroTask.ConstFileSize + firstitem.FileSize;
 
-                                if (device.GetDiskAvailableSize() < iscanbeloadfile)
+                                if (device.GetDiskAvailableSize() < requiredSize)
                                 {
                                     //光盘空间不足,执行封盘
                                     string errortext = "检测到光盘空间不足刻录下一个文件,执行手动封盘!";
@@ -957,11 +957,11 @@ namespace KeroManage
                                     // comparison of its full path with PROCESSDES. The path the
                                     // service reports must therefore equal the path given to
                                     // AddRecFile, or the entry stays in the queue.
-                                    KeroFile iskerofile = _KeroTask.RecFile.Find(item => item.FilePath == PROCESSDES);
+                                    KeroFile completedFile = _KeroTask.RecFile.Find(item => item.FilePath == PROCESSDES);
                                     //从已读队列移除这个录像信息
-                                    if (iskerofile != null)
+                                    if (completedFile != null)
                                     {
-                                        _KeroTask.RecFile.Remove(iskerofile);
+                                        _KeroTask.RecFile.Remove(completedFile);
                                     }
                                     //继续刻录
                                     KeroRecFile(device);

@@ -67,7 +67,7 @@ namespace AfterMeetingSystem.Main.Common
 
         private int GetMaxNum(Point startLocation, int startIndex)
         {
-            int temp = startIndex;
+            int maxIndex = startIndex;
             //当前业务和起始location
             int tempWidth = startLocation.X + ctrlList[startIndex].Width;
             //从后一个button开始
@@ -79,11 +79,11 @@ namespace AfterMeetingSystem.Main.Common
                 //判断界面是否比之前button所在界面的右面越界，如果越界，修改行首位置和起始按钮的下标，重新布局；否则退出布局
                 if (tempWidth > curFormActualWidth - hSpacing)
                 {
-                    temp = i;
+                    maxIndex = i;
                     break;
                 }
             }
-            return temp;
+            return maxIndex;
         }
         #endregion
 
