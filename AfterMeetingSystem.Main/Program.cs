@@ -156,9 +156,9 @@ namespace AfterMeetingSystem.Main
             {
                 IniFile iniFile = new IniFile("D:\\NetMcSet\\mainset.ini");
                 string ip = iniFile.IniReadValue("RecordService", "IP", "");
-                string por = iniFile.IniReadValue("RecordService", "Port", "");
+                string port = iniFile.IniReadValue("RecordService", "Port", "");
                 ApplicationObject.CenterFtp = new FtpObject(){FtpHost = ip};
-                return $@"http://{ip}:{por}/rest/1.0/hyb/";
+                return $@"http://{ip}:{port}/rest/1.0/hyb/";
             }
             catch (Exception ex)
             {

@@ -65,9 +65,9 @@ namespace InterviewTerminal.BLL
             DateTime? OrderDate, DateTime? OrderEndDate, string AgeLimit)
         {
             string Startdate = OrderDate == null ? "" : OrderDate.Value.ToString("yyyy-MM-dd 00:00:00");
-            string EnterDate = OrderEndDate == null ? "" : OrderEndDate.Value.ToString("yyyy-MM-dd 23:59:59");
+            string Enddate = OrderEndDate == null ? "" : OrderEndDate.Value.ToString("yyyy-MM-dd 23:59:59");
             string remoteurl = string.Format("{0}UnderlingUserList?access_token={1}&DeptID={2}&UserCName={3}&Age={4}&WantedJob={5}&AgeLimit={6}&Education={7}&Sex={8}&State={9}&Startdate={10}&Enddate={11}&enterpriseid={12}"
-              , remoteUrl, "", "3e5534e9d33142b7a650b2489fc03fe5", name, age, wantJob, AgeLimit, education, sex, 4, Startdate, EnterDate, ApplicationObject.EnterPriseId);
+              , remoteUrl, "", "3e5534e9d33142b7a650b2489fc03fe5", name, age, wantJob, AgeLimit, education, sex, 4, Startdate, Enddate, ApplicationObject.EnterPriseId);
             usr_infotab[] UsrInfo = DataExchange.GetMsgFromUrl<usr_infotab[]>(remoteurl);
             if (UsrInfo != null && UsrInfo.Length > 0)
             {
@@ -80,9 +80,9 @@ namespace InterviewTerminal.BLL
           string Education, string Sex, DateTime? OrderDate, DateTime? OrderEndDate)
         {
             string Startdate = OrderDate == null ? "" : OrderDate.Value.ToString("yyyy-MM-dd 00:00:00");
-            string EnterDate = OrderEndDate == null ? "" : OrderEndDate.Value.ToString("yyyy-MM-dd 23:59:59");
+            string Enddate = OrderEndDate == null ? "" : OrderEndDate.Value.ToString("yyyy-MM-dd 23:59:59");
             string remoteurl = string.Format("{0}GetAuditedUser?UserCName={1}&Age={2}&WantedJob={3}&AgeLimit={4}&Education={5}&Sex={6}&Startdate={7}&Enddate={8}&EnterpriseID={9}",
-            remoteUrl, HttpUtility.UrlEncode(UserCName), Age, HttpUtility.UrlEncode(WantedJob), AgeLimit, Education, Sex, Startdate, EnterDate, ApplicationObject.EnterPriseId);
+            remoteUrl, HttpUtility.UrlEncode(UserCName), Age, HttpUtility.UrlEncode(WantedJob), AgeLimit, Education, Sex, Startdate, Enddate, ApplicationObject.EnterPriseId);
             usr_infotab[] UsrInfo = DataExchange.GetMsgFromUrl<usr_infotab[]>(remoteurl);
             if (UsrInfo != null && UsrInfo.Length > 0)
             {

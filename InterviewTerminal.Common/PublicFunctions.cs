@@ -133,8 +133,8 @@ namespace InterviewTerminal.Common
             get
             {
                 IniFile iniFile = new IniFile(MAINSETINI);
-                string servip = iniFile.IniReadValue("RecordService", "Port", "8901");
-                return servip;
+                string port = iniFile.IniReadValue("RecordService", "Port", "8901");
+                return port;
             }
             set
             {
@@ -170,8 +170,8 @@ namespace InterviewTerminal.Common
             get
             {
                 IniFile iniFile = new IniFile(MAINSETINI);
-                string servip = iniFile.IniReadValue("RecordServer", "Port", "8341");
-                return servip;
+                string port = iniFile.IniReadValue("RecordServer", "Port", "8341");
+                return port;
             }
             set
             {

@@ -132,9 +132,9 @@ namespace WELRIVIO.Start.Common
         {
             IniFile iniFile = new IniFile(@"D:\NetMcSet\mainset.ini");
             string ip = iniFile.IniReadValue("RecordService", "IP", "");
-            string por = iniFile.IniReadValue("RecordService", "Port", "");
+            string port = iniFile.IniReadValue("RecordService", "Port", "");
             CenterFtp = new FtpObject() { FtpHost = ip };
-            RemoteUrl = $@"http://{ip}:{por}/rest/1.0/hyb/";
+            RemoteUrl = $@"http://{ip}:{port}/rest/1.0/hyb/";
         }
     }
     /// <summary>
