@@ -30,8 +30,7 @@ namespace AfterMeetingSystem.BLL
         {
             // ToBinary packs the current ticks and DateTimeKind into a long, so each call sends a
             // different r value and a cached reply for an earlier URL is not matched.
-            long temp = DateTime.Now.ToBinary(); 
-            string serviceurl = ApplicationObject.RemoteUrl + "/FeedBack/Get?r=" + temp;
+            string serviceurl = ApplicationObject.RemoteUrl + "/FeedBack/Get?r=" + DateTime.Now.ToBinary();
 
             return DataExchangeWithUrl.PostMsgFromUrlWithParams<List<FeedBack>, FeedBackPara>(parameters, serviceurl);
         }

@@ -20,8 +20,7 @@ namespace AfterMeetingSystem.DAL
         {
             MemoryStream stream1 = TToMs<T2>(Param);
             GetBytesThroughMs(Url, "POST", ref stream1);
-            T1 t1 = SToT<T1>(stream1);
-            return t1;
+            return SToT<T1>(stream1);
         }
         public static T GetMsgFromUrl<T>(string Url)
         {
@@ -59,8 +58,7 @@ namespace AfterMeetingSystem.DAL
                 WebClient web = new WebClient();
                 web.Headers["Content-type"] = "application/JSON";
 
-                Stream stream1 = web.OpenRead(UrlStr);
-                return stream1;
+                return web.OpenRead(UrlStr);
             }
             catch (Exception e)
             {
@@ -83,8 +81,7 @@ namespace AfterMeetingSystem.DAL
             try
             {
                 DataContractJsonSerializer serializer = new DataContractJsonSerializer(typeof(T));
-                T t = (T)serializer.ReadObject(s);
-                return t;
+                return (T)serializer.ReadObject(s);
             }
             catch (Exception e)
             {

@@ -32,8 +32,7 @@ namespace InterviewTerminal.BLL
         {
             MemoryStream ms = TToMs<T2>(Param);
             GetBytesThroughMs(Url, "POST", ref ms);
-            T1 _NVList = SToT<T1>(ms);
-            return _NVList;
+            return SToT<T1>(ms);
         }
 
         public static T PostMsgFromUrl<T>(string Url)
@@ -85,8 +84,7 @@ namespace InterviewTerminal.BLL
         {
             MemoryStream ms = TToMs<T2>(Param);
             GetBytesThroughMs(Url, "POST", ref ms);
-            T1 _NVList = SToT<T1>(ms);
-            return _NVList;
+            return SToT<T1>(ms);
         }
 
 
@@ -104,8 +102,7 @@ namespace InterviewTerminal.BLL
             {
                 WebClient wc = new WebClient();
                 wc.Headers["Content-type"] = "application/JSON";
-                Stream GetObject = wc.OpenRead(UrlStr);
-                return GetObject;
+                return wc.OpenRead(UrlStr);
             }
             catch
             {
@@ -123,8 +120,7 @@ namespace InterviewTerminal.BLL
             try
             {
                 DataContractJsonSerializer dcjs = new DataContractJsonSerializer(typeof(T));
-                T tmpRecord = (T)dcjs.ReadObject(s);
-                return tmpRecord;
+                return (T)dcjs.ReadObject(s);
             }
             catch
             {

@@ -24,8 +24,7 @@ namespace InterviewTerminal.BLL
         /// <returns></returns>
         public List<FeedBack> FeedBackGet(FeedBackPara parameters)
         {
-            long DateMine = System.DateTime.Now.ToBinary();
-            string requestUrl = remoteUrl + "/FeedBack/Get?r=" + DateMine;
+            string requestUrl = remoteUrl + "/FeedBack/Get?r=" + System.DateTime.Now.ToBinary();
             return DataExchange.PostMsgFromUrlWithParams<List<FeedBack>, FeedBackPara>(parameters, requestUrl);
         }
     }
