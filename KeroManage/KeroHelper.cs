@@ -97,7 +97,7 @@ namespace KeroManage
                 {
                     for (int i = 0; i < _BurnDevices.Count; i++)
                     {
-                        IXTBurnDevice device = _BurnDevices[i] as IXTBurnDevice;
+                        IXTBurnDevice device = _BurnDevices[i];
                         KeroDisk kd = new KeroDisk();
                         kd.VolumnLabel = device.GetVolumnLabel();
                         kd.DiskAvaliableSize = device.GetDiskAvailableSize();
@@ -298,7 +298,7 @@ namespace KeroManage
                             {
                                 foreach (KeroFile file in _KeroTask.ConstFile)
                                 {
-                                    KeroFile fileitem = file as KeroFile;
+                                    KeroFile fileitem = file;
                                     WriteKeroLog("刻录服务添加固定刻录项:" + fileitem.FilePath);
                                     device.AddConstFile(fileitem.FilePath);
                                 }
@@ -579,7 +579,7 @@ namespace KeroManage
                     // drive must pass for Success.
                     for (int i = 0; i < _BurnDevices.Count; i++)
                     {
-                        IXTBurnDevice device = _BurnDevices[i] as IXTBurnDevice;
+                        IXTBurnDevice device = _BurnDevices[i];
                         if (device.IsOpenHouseStatus())
                         {
                             error.ErrorType = KeroErrorType.Fail;
@@ -682,7 +682,7 @@ namespace KeroManage
                     }
                     else
                     {
-                        KeroFile kerofile = _KeroTask.RecFile[0] as KeroFile;
+                        KeroFile kerofile = _KeroTask.RecFile[0];
                         if (kerofile.FileSize > device.GetDiskAvailableSize())
                         {
                             // With the default EnvelopSpace of 100 the threshold is 100 * 1024 =
@@ -735,7 +735,7 @@ namespace KeroManage
                 {
                     for (int i = 0; i < _BurnDevices.Count; i++)
                     {
-                        IXTBurnDevice device = _BurnDevices[i] as IXTBurnDevice;
+                        IXTBurnDevice device = _BurnDevices[i];
                         device = null;
                     }
                 }
