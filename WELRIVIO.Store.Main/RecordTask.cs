@@ -584,8 +584,8 @@ namespace WELRIVIO.Store.Main
                 Delegate[] eventHandlers = RecordErrorEvent.GetInvocationList();
                 foreach (Delegate method in eventHandlers)
                 {
-                    EventHandler<RecordErrorEventArgs> SendTabledMsg = (EventHandler<RecordErrorEventArgs>)method;
-                    SendTabledMsg.BeginInvoke(this, e, null, null);
+                    EventHandler<RecordErrorEventArgs> handler = (EventHandler<RecordErrorEventArgs>)method;
+                    handler.BeginInvoke(this, e, null, null);
                 }
             }
         }
@@ -600,8 +600,8 @@ namespace WELRIVIO.Store.Main
                 Delegate[] eventHandlers = RecordErrorEvent.GetInvocationList();
                 foreach (Delegate method in eventHandlers)
                 {
-                    EventHandler<RecordErrorEventArgs> SendTabledMsg = (EventHandler<RecordErrorEventArgs>)method;
-                    SendTabledMsg.BeginInvoke(this, e, null, null);
+                    EventHandler<RecordErrorEventArgs> handler = (EventHandler<RecordErrorEventArgs>)method;
+                    handler.BeginInvoke(this, e, null, null);
                 }
             }
         }
@@ -614,8 +614,8 @@ namespace WELRIVIO.Store.Main
                 Delegate[] eventHandlers = RecordErrorEvent.GetInvocationList();
                 foreach (Delegate method in eventHandlers)
                 {
-                    EventHandler<RecordErrorEventArgs> SendTabledMsg = (EventHandler<RecordErrorEventArgs>)method;
-                    SendTabledMsg.BeginInvoke(this, e, null, null);
+                    EventHandler<RecordErrorEventArgs> handler = (EventHandler<RecordErrorEventArgs>)method;
+                    handler.BeginInvoke(this, e, null, null);
                 }
             }
         }
@@ -629,8 +629,8 @@ namespace WELRIVIO.Store.Main
                 Delegate[] eventHandlers = RecordErrorEvent.GetInvocationList();
                 foreach (Delegate method in eventHandlers)
                 {
-                    EventHandler<RecordErrorEventArgs> SendTabledMsg = (EventHandler<RecordErrorEventArgs>)method;
-                    SendTabledMsg.BeginInvoke(this, e, null, null);
+                    EventHandler<RecordErrorEventArgs> handler = (EventHandler<RecordErrorEventArgs>)method;
+                    handler.BeginInvoke(this, e, null, null);
                 }
             }
         }
@@ -643,8 +643,8 @@ namespace WELRIVIO.Store.Main
                 Delegate[] eventHandlers = RecordChangeFileEvent.GetInvocationList();
                 foreach (Delegate method in eventHandlers)
                 {
-                    EventHandler<RecordChangeFileEventArgs> SendTabledMsg = (EventHandler<RecordChangeFileEventArgs>)method;
-                    SendTabledMsg.BeginInvoke(this, e, null, null);
+                    EventHandler<RecordChangeFileEventArgs> handler = (EventHandler<RecordChangeFileEventArgs>)method;
+                    handler.BeginInvoke(this, e, null, null);
                 }
             }
         }
