@@ -33,7 +33,7 @@ namespace WELRIVIO.Store.Main
         int _ChangeFileMinute = 30;
         int _NoDataTimeOut = 60;
         object _RecParam = null;
-        Stopwatch _FileIncreaseInternal = new Stopwatch();
+        Stopwatch _FileIncreaseInterval = new Stopwatch();
 
         public RecordTask() { }
 
@@ -115,7 +115,7 @@ namespace WELRIVIO.Store.Main
                     {
                         FileInfo FileInfo = new FileInfo(_NowRecordFile.FileName);
                         if (FileInfo.Length > _NowRecordFile.FileSize)
-                            _FileIncreaseInternal.Restart();
+                            _FileIncreaseInterval.Restart();
 
                         _NowRecordFile.FileSize = FileInfo.Length;
                     }
@@ -182,7 +182,7 @@ namespace WELRIVIO.Store.Main
             {
                 // Strictly greater: with 60, this turns false only after 60 seconds have passed
                 // without growth.
-                if (_FileIncreaseInternal.Elapsed.TotalSeconds > _NoDataTimeOut)
+                if (_FileIncreaseInterval.Elapsed.TotalSeconds > _NoDataTimeOut)
                 {
                     return false;
                 }
@@ -215,7 +215,7 @@ namespace WELRIVIO.Store.Main
             }
             //重置
             _RecordWatch.Reset();
-            _FileIncreaseInternal.Reset();
+            _FileIncreaseInterval.Reset();
             _NowRecordFile = null;
 
             SetRecordPath(_RecordDisk);
@@ -247,7 +247,7 @@ namespace WELRIVIO.Store.Main
 
                     //重新计时
                     _RecordWatch.Restart();
-                    _FileIncreaseInternal.Restart();
+                    _FileIncreaseInterval.Restart();
 
                     // The file is added and made current before the change event is raised.
                     // Handlers run asynchronously and receive NewFile with OldFile null.
@@ -280,7 +280,7 @@ namespace WELRIVIO.Store.Main
             SaveRecordFileEnd();
 
             _RecordWatch.Reset();
-            _FileIncreaseInternal.Reset();
+            _FileIncreaseInterval.Reset();
 
             try
             {
@@ -360,7 +360,7 @@ namespace WELRIVIO.Store.Main
 
                     //重新计时
                     _RecordWatch.Restart();
-                    _FileIncreaseInternal.Restart();
+                    _FileIncreaseInterval.Restart();
 
                     AddVedioFile(NewRecordFile);
                     _NowRecordFile = NewRecordFile;
