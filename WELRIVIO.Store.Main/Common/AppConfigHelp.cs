@@ -70,9 +70,9 @@ namespace WELRIVIO.Store.Main.Common
         {
             get 
             {
-                string strNOD = ConfigurationManager.AppSettings["NoDataTimeOut"];
+                string strNoDataTimeOut = ConfigurationManager.AppSettings["NoDataTimeOut"];
                 int res = 60;
-                if (int.TryParse(strNOD, out res))
+                if (int.TryParse(strNoDataTimeOut, out res))
                 {
                     return res;
                 }
