@@ -39,11 +39,11 @@ namespace WELRIVIO.Store.Main.StoreInterface
                 try
                 {
                     // At least 1024 bytes, but only SdpLenth bytes are copied and written.
-                    byte[] temp = new byte[Math.Max(1024, SdpLenth)];
+                    byte[] buffer = new byte[Math.Max(1024, SdpLenth)];
 
                     //Marshal方式
-                    Marshal.Copy(MediaSdp, temp, 0, SdpLenth);
-                    _FileStream.Write(temp, 0, SdpLenth);
+                    Marshal.Copy(MediaSdp, buffer, 0, SdpLenth);
+                    _FileStream.Write(buffer, 0, SdpLenth);
                     _FileStream.Flush();
                     _IsAddMediaSdp = true;
 
@@ -85,16 +85,16 @@ namespace WELRIVIO.Store.Main.StoreInterface
                 {
                     // Data longer than this buffer makes Marshal.Copy throw, and the call returns
                     // false.
-                    byte[] temp = new byte[983040];
+                    byte[] buffer = new byte[983040];
 
                     //Marshal方式
-                    Marshal.Copy(MediaData, temp, 0, (int)DataLenth);
+                    Marshal.Copy(MediaData, buffer, 0, (int)DataLenth);
 
                     // Same lock object as CloseMediaUrl, so a close cannot interleave with a
                     // write.
                     lock (_FileStream)
                     {
-                        _FileStream.Write(temp, 0, (int)DataLenth);
+                        _FileStream.Write(buffer, 0, (int)DataLenth);
                         _FileStream.Flush();
                     }
 
