@@ -297,7 +297,7 @@ namespace WELRIVIO.TransferLib
             {
                 Directory.CreateDirectory(Path.GetDirectoryName(desFile));
             }
-            byte[] by = new byte[BUFFER_SIZE];
+            byte[] buffer = new byte[BUFFER_SIZE];
             FileStream srcFileStream = new FileStream(srcFile, FileMode.Open, FileAccess.Read, FileShare.ReadWrite, 4);
             BinaryReader srcReader = new BinaryReader(srcFileStream);
             srcReader.BaseStream.Seek(
@@ -315,8 +315,8 @@ namespace WELRIVIO.TransferLib
                 while (r >= BUFFER_SIZE
                     && _TransferStatus != TransferType.取消)
                 {
-                    r = srcReader.Read(by, 0, by.Length);
-                    writer.Write(by, 0, r);
+                    r = srcReader.Read(buffer, 0, buffer.Length);
+                    writer.Write(buffer, 0, r);
                     totalposition += r;
                     // Index still points at the running item, because it only advances in the
                     // completion callback.
@@ -406,11 +406,11 @@ namespace WELRIVIO.TransferLib
             try
             {
                 byte[] Buffer = new byte[BLOCK_SIZE];
-                int read = 0, SateLen = 0;
-                while (SateLen < fileStream.Length && _TransferStatus != TransferType.取消)
+                int read = 0, SentLen = 0;
+                while (SentLen < fileStream.Length && _TransferStatus != TransferType.取消)
                 {
                     read = fileStream.Read(Buffer, 0, BLOCK_SIZE);
-                    SateLen = SateLen + read;
+                    SentLen = SentLen + read;
                     networkStream.Write(Buffer, 0, read);
                     totalposition += read;
                     OnTransferTotalObjectProcess(_TotalTransfers[Index], totalFilesSize, totalposition);
@@ -449,10 +449,10 @@ namespace WELRIVIO.TransferLib
             action.BeginInvoke(once, new AsyncCallback(this.EndStartTransferOnce), action);
 
         }
-        internal void EndStartTransferOnce(IAsyncResult iRe)
+        internal void EndStartTransferOnce(IAsyncResult asyncResult)
         {
-            var iu = iRe.AsyncState as Action<TransferOnce>;
-            iu.EndInvoke(iRe);
+            var action = asyncResult.AsyncState as Action<TransferOnce>;
+            action.EndInvoke(asyncResult);
             _TotalTransfers[Index].Status = _TransferStatus == TransferType.错误 ? TransferStatus.Error : TransferStatus.Complete;
             // Only 传输 advances. After a cancel or an error, the queue stops after this item
             // without a per-item or total completion event.
