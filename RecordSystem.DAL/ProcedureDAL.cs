@@ -52,11 +52,11 @@ namespace RecordSystem.DAL
         /// <returns></returns>
         public static List<usr_infotab> GetEmployer(string username, string job, string from, string to)
         {
-            List<usr_infotab> retutnuserlist = new List<usr_infotab>();
+            List<usr_infotab> returnuserlist = new List<usr_infotab>();
             List<usr_infotab> resultuserlist = OragizeHelper.UnderlingUserList(VarPublic.RecruiterID, VarPublic.JobhunterDepartID, username, -1, job, null, null, -1, "2,5", from, to);
             if (resultuserlist != null && resultuserlist.Count > 0)
             {
-                retutnuserlist.AddRange(resultuserlist);
+                returnuserlist.AddRange(resultuserlist);
             }
             List<usr_infotab> examininguserlist = OragizeHelper.UnderlingUserList(VarPublic.RecruiterID, VarPublic.JobhunterDepartID, username, -1, job, null, null, -1, "4", from, to);
             List<usr_infotab> reexaminationlist = new List<usr_infotab>();
@@ -127,9 +127,9 @@ namespace RecordSystem.DAL
             }
             if (reexaminationlist != null && reexaminationlist.Count > 0)
             {
-                retutnuserlist.AddRange(reexaminationlist);
+                returnuserlist.AddRange(reexaminationlist);
             }
-            return retutnuserlist;
+            return returnuserlist;
         }
 
         /// <summary>
