@@ -46,14 +46,14 @@ namespace RecordSystemPrepare.Main
                         //构建报文
                         byte[] sarr = System.Text.Encoding.Default.GetBytes(str);
 
-                        byte[] datalengh = new byte[sarr.Length + 1];
-                        sarr.CopyTo(datalengh, 0);
+                        byte[] data = new byte[sarr.Length + 1];
+                        sarr.CopyTo(data, 0);
 
                         COPYDATASTRUCT cds;
                         cds.dwData = (IntPtr)flag;
-                        cds.cbData = datalengh.Length;
-                        cds.lpData = Marshal.AllocHGlobal(datalengh.Length);
-                        Marshal.Copy(datalengh, 0, cds.lpData, datalengh.Length);
+                        cds.cbData = data.Length;
+                        cds.lpData = Marshal.AllocHGlobal(data.Length);
+                        Marshal.Copy(data, 0, cds.lpData, data.Length);
                         //发送数据
                         CopyData.SendMessage(pwnd, WM_COPYDATA, 0, ref cds);
                         Marshal.FreeHGlobal(cds.lpData);
