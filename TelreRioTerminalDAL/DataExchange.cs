@@ -47,8 +47,8 @@ namespace TelreRioTerminalDAL
                 byte[] buffer = ms.ToArray();
                 WebClient wc = new WebClient();
                 wc.Headers["Content-type"] = "application/JSON";
-                byte[] arry = wc.UploadData(url, type, buffer);
-                ms = new MemoryStream(arry);
+                byte[] retBytes = wc.UploadData(url, type, buffer);
+                ms = new MemoryStream(retBytes);
             }
             catch(Exception)
             {
