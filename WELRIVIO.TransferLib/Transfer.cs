@@ -311,7 +311,7 @@ namespace WELRIVIO.TransferLib
                 // Starts above BUFFER_SIZE so the loop runs at least once. It stops after the
                 // first read shorter than the buffer: a 10 MiB file reads 4, 4 and 2 MiB, and an 8
                 // MiB file ends with an empty read that writes nothing.
-                int r = 1024 * 1024 * 4 + 1;
+                int r = BUFFER_SIZE + 1;
                 while (r >= BUFFER_SIZE
                     && _TransferStatus != TransferType.取消)
                 {
