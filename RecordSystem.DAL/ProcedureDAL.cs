@@ -140,8 +140,7 @@ namespace RecordSystem.DAL
         public static string AddJobhunter(usr_infotab Jobhunter)
         {
             string url = DataExchange.UrlAppendix + "AddJobhunter?LoginUserID=" + VarPublic.RecruiterID;
-            string retutnstr = DataExchange.PostMsgFromUrlWithParams<string, usr_infotab>(Jobhunter, url);
-            return retutnstr;
+            return DataExchange.PostMsgFromUrlWithParams<string, usr_infotab>(Jobhunter, url);
         }
 
         public static usr_infotab AddReexamining(string userid, string jobid, string orderdate)
@@ -181,8 +180,7 @@ namespace RecordSystem.DAL
         public static string StartInterview(Interview interview)
         {
             string url = DataExchange.UrlAppendix + "interview/create?access_token=" + VarPublic.RecruiterID;
-            string returnstr = DataExchange.PostMsgFromUrlWithParams<string, Interview>(interview, url);
-            return returnstr;
+            return DataExchange.PostMsgFromUrlWithParams<string, Interview>(interview, url);
         }
 
         /// <summary>
@@ -193,8 +191,7 @@ namespace RecordSystem.DAL
         public static Error StopInterview(Interview interview)
         {
             string url = DataExchange.UrlAppendix + "interview/stopex?access_token=" + VarPublic.RecruiterID;
-            Error error = DataExchange.PostMsgFromUrlWithParams<Error, Interview>(interview, url);
-            return error;
+            return DataExchange.PostMsgFromUrlWithParams<Error, Interview>(interview, url);
         }
 
         /// <summary>
@@ -245,8 +242,7 @@ namespace RecordSystem.DAL
         {
             System.IO.MemoryStream stream = TToMs<T2>(Param);
             GetBytesThroughMs(Url, "POST", ref stream);
-            T1 t = SToT<T1>(stream);
-            return t;
+            return SToT<T1>(stream);
         }
 
         /// <summary>
@@ -322,8 +318,7 @@ namespace RecordSystem.DAL
             {
                 System.Net.WebClient wc = new System.Net.WebClient();
                 wc.Headers["Content-type"] = "application/JSON";
-                System.IO.Stream s = wc.OpenRead(UrlStr);
-                return s;
+                return wc.OpenRead(UrlStr);
             }
             catch
             {
@@ -343,8 +338,7 @@ namespace RecordSystem.DAL
             try
             {
                 System.Runtime.Serialization.Json.DataContractJsonSerializer json = new System.Runtime.Serialization.Json.DataContractJsonSerializer(typeof(T));
-                T t = (T)json.ReadObject(s);
-                return t;
+                return (T)json.ReadObject(s);
             }
             catch
             {
