@@ -486,8 +486,7 @@ namespace TelreRioTerminalDAL
         }
         public List<FeedBack> GetFeedBack(FeedBackPara parameters)
         {
-            long l = DateTime.Now.ToBinary();
-            string strUrl = _BaseUrl + "/FeedBack/Get?r=" + l;
+            string strUrl = _BaseUrl + "/FeedBack/Get?r=" + DateTime.Now.ToBinary();
             return _DataExchange.PostMsgFromUrlWithParams<List<FeedBack>, FeedBackPara>(parameters, strUrl);
         }
         public string AddFeedBack(FeedBack FeedBackInfo)

@@ -61,8 +61,7 @@ namespace TelreRioTerminalDAL
             {
                 WebClient myWebClient = new WebClient();
                 myWebClient.Headers["Content-type"] = "application/JSON";
-                Stream stream = myWebClient.OpenRead(UrlStr);
-                return stream;
+                return myWebClient.OpenRead(UrlStr);
             }
             catch
             {
@@ -75,8 +74,7 @@ namespace TelreRioTerminalDAL
             try
             {
                 DataContractJsonSerializer ds = new DataContractJsonSerializer(typeof(T));
-                T t = (T)ds.ReadObject(s);
-                return t;
+                return (T)ds.ReadObject(s);
             }
             catch
             {
