@@ -542,13 +542,11 @@ namespace WELRIVIO.Store.Main
                 if (_NowRecordFile != null && !_NowRecordFile.EndTime.HasValue)
                 {
                     _NowRecordFile.SetEndTime(DateTime.Now);
-                    long VedioLength = (long)_RecordWatch.Elapsed.TotalSeconds;
-                    _NowRecordFile._VedioLength = VedioLength;
+                    _NowRecordFile._VedioLength = (long)_RecordWatch.Elapsed.TotalSeconds;
                     if (File.Exists(_NowRecordFile.FileName))
                     {
                         FileInfo FileInfo = new FileInfo(_NowRecordFile.FileName);
-                        long FileLenth = FileInfo.Length;
-                        _NowRecordFile._FileSize = FileLenth;
+                        _NowRecordFile._FileSize = FileInfo.Length;
                     }
                     else
                         _NowRecordFile._FileSize = -1;
