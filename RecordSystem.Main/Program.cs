@@ -105,7 +105,7 @@ namespace RecordSystem.Main
         {
             if (ConfigurationManager.AppSettings["Maping"] != null)
             {
-                string configMaping = ConfigurationManager.AppSettings["Maping"].ToString();
+                string configMaping = ConfigurationManager.AppSettings["Maping"];
                 string[] FtpMaps = configMaping.Split(';');
                 if (FtpMaps.Length > 0)
                 {
