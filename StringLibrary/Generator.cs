@@ -3,7 +3,7 @@ namespace StringLibrary
     /// <summary>
     /// 模式因子工厂
     /// </summary>
-    static class ReguarFactory
+    static class RegularFactory
     {
         /// <summary>
         /// 创建模式因子
@@ -14,21 +14,21 @@ namespace StringLibrary
         /// 3  range  保守
         /// </param>
         /// <returns>返回模式因子实例</returns>
-        public static IReguar Create(int policy)
+        public static IRegular Create(int policy)
         {
             // Policies other than 1, 2 and 3 keep this base instance, whose only factor per
             // position is the source character; the factory never returns null.
-            IReguar result = new Reguar();
+            IRegular result = new Regular();
             switch(policy)
             {
-                case (int)ReguarType.FIRST:
-                    result = new FirstReguar();
+                case (int)RegularType.FIRST:
+                    result = new FirstRegular();
                     break;
-                case (int)ReguarType.PORTI:
-                    result = new PortiReguar();
+                case (int)RegularType.PORTI:
+                    result = new PortiRegular();
                     break;
-                case (int)ReguarType.RANGE:
-                    result = new RangeReguar();
+                case (int)RegularType.RANGE:
+                    result = new RangeRegular();
                     break;
             }
             return result;

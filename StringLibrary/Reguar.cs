@@ -7,12 +7,12 @@ namespace StringLibrary
     /// <summary>
     /// 模式因子
     /// </summary>
-    class Reguar : IReguar
+    class Regular : IRegular
     {
         /// <summary>
         /// ctor
         /// </summary>
-        public Reguar()
+        public Regular()
         {
         }
 

@@ -9,12 +9,12 @@ namespace StringLibrary
     /// <summary>
     /// 模式因子
     /// </summary>
-    class FirstReguar : Reguar
+    class FirstRegular : Regular
     {
         /// <summary>
         /// ctor
         /// </summary>
-        public FirstReguar()
+        public FirstRegular()
         {
         }
 

@@ -9,12 +9,12 @@ namespace StringLibrary
     /// <summary>
     /// 模式因子
     /// </summary>
-    class PortiReguar : Reguar
+    class PortiRegular : Regular
     {
         /// <summary>
         /// ctor
         /// </summary>
-        public PortiReguar()
+        public PortiRegular()
         {
         }
 
@@ -26,7 +26,7 @@ namespace StringLibrary
         /// <returns>返回因子数组</returns>
         public override string[][] Generate(string[][] letteris, string source)
         {
-            // Null or empty input yields null, which Reguar.Calculate turns into an exception.
+            // Null or empty input yields null, which Regular.Calculate turns into an exception.
             string[][] factoris = null;
             if (letteris != null && letteris.Length > 0)
             {

@@ -9,12 +9,12 @@ namespace StringLibrary
     /// <summary>
     /// 模式因子
     /// </summary>
-    class RangeReguar : Reguar
+    class RangeRegular : Regular
     {
         /// <summary>
         /// ctor
         /// </summary>
-        public RangeReguar()
+        public RangeRegular()
         {
         }
 
@@ -47,7 +47,7 @@ namespace StringLibrary
                     }
                 }
                 {
-                    // Unlike PortiReguar, the source character is always added, so it can match at
+                    // Unlike PortiRegular, the source character is always added, so it can match at
                     // a position even when readings exist.
                     string y = source[i].ToString();
                     if (!factori.Contains(y))

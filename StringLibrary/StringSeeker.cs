@@ -60,7 +60,7 @@ namespace StringLibrary
             // COM clients see only IStringSeeker, as the class declares ClassInterfaceType.None.
             // Defaults: first-letter strategy, case ignored, a single strategy per call.
             m_parser = new LetterParser();
-            m_policy = (int)ReguarType.FIRST;
+            m_policy = (int)RegularType.FIRST;
             m_ignore = true;
             m_iterate = false;
         }
@@ -160,13 +160,13 @@ namespace StringLibrary
             int j = policy;
             // Starts at the chosen policy: without Iterate only that strategy runs; with it each
             // higher one up to 3 is tried in turn and the first non-negative result wins. Policy 2
-            // with Iterate runs PortiReguar, then RangeReguar.
+            // with Iterate runs PortiRegular, then RangeRegular.
             while(j < 4)
             {
-                IReguar reguar = ReguarFactory.Create(j);
-                if (null != reguar)
+                IRegular regular = RegularFactory.Create(j);
+                if (null != regular)
                 {
-                    i = reguar.Calculate(array, source, filter);
+                    i = regular.Calculate(array, source, filter);
                     if (!iterate)
                     {
                         return i;

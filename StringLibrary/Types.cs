@@ -19,7 +19,7 @@ namespace StringLibrary
     /// <summary>
     /// 模式类型
     /// </summary>
-    enum ReguarType
+    enum RegularType
     {
         /// <summary>
         /// Must stay 1 to 3 in this order: the Policy setter accepts only 1 to 3 and Executive
@@ -33,7 +33,7 @@ namespace StringLibrary
     /// <summary>
     /// 模式因子
     /// </summary>
-    interface IReguar
+    interface IRegular
     {
         /// <summary>
         /// 计算过滤字符索引
