@@ -19,22 +19,22 @@ namespace StringLibrary
         /// <summary>
         /// 获取填充因子列表
         /// </summary>
-        /// <param name="letteris">字符解析数组</param>
+        /// <param name="letters">字符解析数组</param>
         /// <param name="source">源字符串</param>
         /// <param name="flags">填充类型</param>
         /// <returns>返回每个字符的填充因子数组</returns>
-        public string[][] GetFactorArrayA(string[][] letteris, string source, FactorType flags)
+        public string[][] GetFactorArrayA(string[][] letters, string source, FactorType flags)
         {
-            // Returns null for a null or empty list; otherwise one entry per letteris element,
+            // Returns null for a null or empty list; otherwise one entry per letters element,
             // read against source at the same index, so source must be at least as long.
-            string[][] factoris = null;
-            if (letteris != null && letteris.Length > 0)
+            string[][] factors = null;
+            if (letters != null && letters.Length > 0)
             {
-                factoris = new string[letteris.Length][];
-                for (int i = 0; i < letteris.Length; i++)
+                factors = new string[letters.Length][];
+                for (int i = 0; i < letters.Length; i++)
                 {
                     List<string> temp = new List<string>();
-                    if (null != letteris[i] && letteris[i].Length > 0)
+                    if (null != letters[i] && letters[i].Length > 0)
                     {
                         // Initials come first, then spelling prefixes, then the original
                         // character; a duplicate keeps its first position. Readings
@@ -42,7 +42,7 @@ namespace StringLibrary
                         // zhong, ch, cho, chon, chong.
                         if (0 != (flags & FactorType.SIMPLESS))
                         {
-                            foreach (var x in letteris[i])
+                            foreach (var x in letters[i])
                             {
                                 // Each reading must be non-empty, since its first character is
                                 // taken.
@@ -55,7 +55,7 @@ namespace StringLibrary
                         }
                         if (0 != (flags & FactorType.SPELLING))
                         {
-                            foreach (var x in letteris[i])
+                            foreach (var x in letters[i])
                             {
                                 for (int j = 1; j < x.Length + 1; j++)
                                 {
@@ -78,35 +78,35 @@ namespace StringLibrary
                             temp.Add(x);
                         }
                     }
-                    factoris[i] = temp.ToArray();
+                    factors[i] = temp.ToArray();
                 }
             }
-            return factoris;
+            return factors;
         }
 
 
         /// <summary>
         /// 获取填充因子列表
         /// </summary>
-        /// <param name="letteris">字符解析结构</param>
+        /// <param name="letters">字符解析结构</param>
         /// <param name="flags">填充类型</param>
         /// <returns>返回字符的填充因子数组</returns>
-        public Factor[][] GetFactorArrayW(Letter[] letteris, FactorType flags)
+        public Factor[][] GetFactorArrayW(Letter[] letters, FactorType flags)
         {
             // Same layout as GetFactorArrayA, but each candidate carries the FactorType that
             // produced it.
-            Factor[][] factoris = null;
-            if (letteris != null && letteris.Length > 0)
+            Factor[][] factors = null;
+            if (letters != null && letters.Length > 0)
             {
-                factoris = new Factor[letteris.Length][];
-                for (int i = 0; i < letteris.Length; i++)
+                factors = new Factor[letters.Length][];
+                for (int i = 0; i < letters.Length; i++)
                 {
                     List<Factor> temp = new List<Factor>();
-                    if (null != letteris[i].Pinyins && letteris[i].Pinyins.Length > 0)
+                    if (null != letters[i].Pinyins && letters[i].Pinyins.Length > 0)
                     {
                         if (0 != (flags & FactorType.SIMPLESS))
                         {
-                            foreach (var x in letteris[i].Pinyins)
+                            foreach (var x in letters[i].Pinyins)
                             {
                                 Factor y = new Factor(x[0].ToString(), FactorType.SIMPLESS);
                                 if (!temp.Contains(y))
@@ -117,7 +117,7 @@ namespace StringLibrary
                         }
                         if (0 != (flags & FactorType.SPELLING))
                         {
-                            foreach (var x in letteris[i].Pinyins)
+                            foreach (var x in letters[i].Pinyins)
                             {
                                 for (int j = 1; j < x.Length + 1; j++)
                                 {
@@ -134,16 +134,16 @@ namespace StringLibrary
                     }
                     if (0 != (flags & FactorType.ORIGINAL) || temp.Count == 0)
                     {
-                        Factor x = new Factor(letteris[i].Content.ToString(), FactorType.ORIGINAL);
+                        Factor x = new Factor(letters[i].Content.ToString(), FactorType.ORIGINAL);
                         if (!temp.Contains(x))
                         {
                             temp.Add(x);
                         }
                     }
-                    factoris[i] = temp.ToArray();
+                    factors[i] = temp.ToArray();
                 }
             }
-            return factoris;
+            return factors;
         }
     }
     #endregion

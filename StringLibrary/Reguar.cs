@@ -19,43 +19,43 @@ namespace StringLibrary
         /// <summary>
         /// 生成因子数组
         /// </summary>
-        /// <param name="letteris">字符解析列表</param>
+        /// <param name="letters">字符解析列表</param>
         /// <param name="source">源字符串</param>
         /// <returns>返回因子数组</returns>
-        public virtual string[][] Generate(string[][] letteris, string source)
+        public virtual string[][] Generate(string[][] letters, string source)
         {
             // Each position's only factor is the source character, so source must be at least as
-            // long as letteris.
-            string[][] factoris = new string[letteris.Length][];
-            for (int i = 0; i < letteris.Length; i++)
+            // long as letters.
+            string[][] factors = new string[letters.Length][];
+            for (int i = 0; i < letters.Length; i++)
             {
-                factoris[i] = new string[] { source[i].ToString() };
+                factors[i] = new string[] { source[i].ToString() };
             }
-            return factoris;
+            return factors;
         }
 
         /// <summary>
         /// 计算综合因子数组
         /// </summary>
-        /// <param name="factoris">因子列表</param>
+        /// <param name="factors">因子列表</param>
         /// <returns>综合因子数组</returns>
-        public virtual int[] Maximize(string[][] factoris)
+        public virtual int[] Maximize(string[][] factors)
         {
-            int[] result = new int[factoris.Length];
-            for (int i = 0; i < factoris.Length; i++)
+            int[] result = new int[factors.Length];
+            for (int i = 0; i < factors.Length; i++)
             {
                 // A position with no factors counts as length 1. Example: {"z","zh","zhong"} gives
                 // 5.
                 int item = 1;
                 // 找出最大值
-                if (factoris[i].Length > 0)
+                if (factors[i].Length > 0)
                 {
-                    item = factoris[i][0].Length;
-                    for (int j = 1; j < factoris[i].Length; j++)
+                    item = factors[i][0].Length;
+                    for (int j = 1; j < factors[i].Length; j++)
                     {
-                        if (factoris[i][j].Length > item)
+                        if (factors[i][j].Length > item)
                         {
-                            item = factoris[i][j].Length;
+                            item = factors[i][j].Length;
                         }
                     }
                 }
@@ -69,20 +69,20 @@ namespace StringLibrary
         /// <summary>
         /// 验证过滤字符可能填充范围是否满足条件
         /// </summary>
-        /// <param name="factoris">因子数组</param>
-        /// <param name="maximis">最大因子数组</param>
+        /// <param name="factors">因子数组</param>
+        /// <param name="maxima">最大因子数组</param>
         /// <param name="begin">起始位置</param>
         /// <param name="end">结束位置</param>
         /// <param name="filter">过滤字符串</param>
         /// <returns>如果满足返回真，否则返回假</returns>
-        public virtual bool Vaildate(string[][] factoris, int[] maximis, int begin, int end, string filter)
+        public virtual bool Vaildate(string[][] factors, int[] maxima, int begin, int end, string filter)
         {
             // True as soon as the longest factors from begin onward add up to the filter length;
             // maxima {5,3,1} with a 7-character filter succeed at the second position.
             int length = 0;
             for (int i = begin; i < end + 1; i++)
             {
-                length += maximis[i];
+                length += maxima[i];
                 if (length >= filter.Length)
                 {
                     return true;
@@ -94,12 +94,12 @@ namespace StringLibrary
         /// <summary>
         /// 连接因子
         /// </summary>
-        /// <param name="factoris">因子数组</param>
+        /// <param name="factors">因子数组</param>
         /// <param name="indexs">索引数组</param>
         /// <param name="begin">起始位置</param>
         /// <param name="end">结束位置</param>
         /// <returns>返回因子连接数组</returns>
-        public virtual string Jointure(string[][] factoris, int[] indexs, int begin, int end)
+        public virtual string Jointure(string[][] factors, int[] indexs, int begin, int end)
         {
             // Concatenates the chosen factor of each position from begin to end, e.g. "zh" and "g"
             // give "zhg".
@@ -107,7 +107,7 @@ namespace StringLibrary
             int length = 0;
             for (int i = 0; i < temp.Length; i++)
             {
-                temp[i] = factoris[i + begin][indexs[i + begin]];
+                temp[i] = factors[i + begin][indexs[i + begin]];
                 length += temp[i].Length;
             }
             int index = 0;
@@ -126,18 +126,18 @@ namespace StringLibrary
         /// <summary>
         /// 与过滤字符匹配
         /// </summary>
-        /// <param name="factoris">因子数组</param>
+        /// <param name="factors">因子数组</param>
         /// <param name="indexs">因子索引数组</param>
         /// <param name="begin">起始位置</param>
         /// <param name="end">结束位置</param>
         /// <param name="filter">过滤字符</param>
         /// <returns>是否将过滤字符全部填充进因子索引，容许剩余过滤字符，成功返回真，否则返回假</returns>
-        public virtual bool Comparise(string[][] factoris, int[] indexs, int begin, int end, string filter)
+        public virtual bool Comparise(string[][] factors, int[] indexs, int begin, int end, string filter)
         {
             int length = 0;
             for (int i = begin; i < end + 1; i++)
             {
-                length += factoris[i][indexs[i]].Length;
+                length += factors[i][indexs[i]].Length;
             }
             // Needed before the loop: without it a concatenation shorter than the filter would run
             // out of factors and still report a match.
@@ -150,9 +150,9 @@ namespace StringLibrary
             int k = 0;
             for (int i = begin; i < end + 1; i++)
             {
-                for (int j = 0; j < factoris[i][indexs[i]].Length; j++)
+                for (int j = 0; j < factors[i][indexs[i]].Length; j++)
                 {
-                    if (factoris[i][indexs[i]][j] != filter[k])
+                    if (factors[i][indexs[i]][j] != filter[k])
                     {
                         return false;
                     }
@@ -170,13 +170,13 @@ namespace StringLibrary
         /// <summary>
         /// 配伍因子
         /// </summary>
-        /// <param name="factoris">因子数组</param>
+        /// <param name="factors">因子数组</param>
         /// <param name="indexs">因子索引数组</param>
         /// <param name="begin">起始位置</param>
         /// <param name="end">结束位置</param>
         /// <param name="filter">过滤字符</param>
         /// <returns>成功返回起始位置，否则返回 -1</returns>
-        public virtual int Combinate(string[][] factoris, int[] indexs, int begin, int end, string filter)
+        public virtual int Combinate(string[][] factors, int[] indexs, int begin, int end, string filter)
         {
             // Odometer over positions begin+1..end with indexs[begin] fixed: the last index counts
             // up and carries leftward. Sizes {1,2,3} try 6 combinations before the carry reaches
@@ -184,7 +184,7 @@ namespace StringLibrary
             int j = indexs[begin];
             while (indexs[begin] < j + 1)
             {
-                bool b = Comparise(factoris, indexs, begin, end, filter);
+                bool b = Comparise(factors, indexs, begin, end, filter);
                 if (b)
                 {
                     return begin;
@@ -195,7 +195,7 @@ namespace StringLibrary
                 // 获取最新指针
                 for (int w = end; w > begin; w--)
                 {
-                    if (indexs[w] >= factoris[w].Length)
+                    if (indexs[w] >= factors[w].Length)
                     {
                         indexs[w] = 0;
                         indexs[w - 1]++;
@@ -210,28 +210,28 @@ namespace StringLibrary
         /// <summary>
         /// 计算过滤字符索引
         /// </summary>
-        /// <param name="letteris">字符解析列表</param>
+        /// <param name="letters">字符解析列表</param>
         /// <param name="source">源字符</param>
         /// <param name="filter">过滤字符</param>
         /// <returns>返回过滤字符索引，如果小于0，则没有过滤到任何字符</returns>
-        public virtual int Calculate(string[][] letteris, string source, string filter)
+        public virtual int Calculate(string[][] letters, string source, string filter)
         {
             // 根据解析列表扩展为模式因子
-            string[][] factoris = Generate(letteris, source);
-            if (null == factoris || factoris.Length == 0)
+            string[][] factors = Generate(letters, source);
+            if (null == factors || factors.Length == 0)
             {
                 throw new Exception("初始化填充因子列表出错");
             }
 
             // 计算索引组的最大因子组
-            int[] maximis = Maximize(factoris);
-            if (null == maximis || maximis.Length == 0)
+            int[] maxima = Maximize(factors);
+            if (null == maxima || maxima.Length == 0)
             {
                 throw new Exception("计算最大长度数组出错");
             }
 
             // 在开始的时候验证最大因子数组是否满足比较条件
-            bool vaild = Vaildate(factoris, maximis, 0, letteris.Length - 1, filter);
+            bool vaild = Vaildate(factors, maxima, 0, letters.Length - 1, filter);
             // No start can do better than position 0 with the whole range, so failing here rules
             // out every match.
             if (!vaild)
@@ -240,9 +240,9 @@ namespace StringLibrary
             }
 
             // 创建因子主游标数组，初始化为 首因子指针
-            int[] indexs = new int[factoris.Length];
+            int[] indexs = new int[factors.Length];
             int i = 0;
-            for (; i < factoris.Length; i++)
+            for (; i < factors.Length; i++)
             {
                 indexs[i] = 0;
             }
@@ -250,18 +250,18 @@ namespace StringLibrary
             // 全面搜索
             int begin = -1;
             int end = -1;
-            for (int x = 0; x < factoris.Length; x++)
+            for (int x = 0; x < factors.Length; x++)
             {
-                for (int y = 0; y < factoris[x].Length; y++)
+                for (int y = 0; y < factors[x].Length; y++)
                 {
                     // Every factor has at least one character, so a window of filter.Length
                     // positions from begin suffices; begin 2 with a 3-character filter ends at 4
                     // over 10 positions, at 3 over 4.
-                    if (factoris[x][y][0] == filter[0])
+                    if (factors[x][y][0] == filter[0])
                     {
                         // 剩余的字符转换为最大因子中，是否满足过滤字符的匹配
                         // 因为不太容易在匹配后计算最大因子的连及
-                        bool v = Vaildate(factoris, maximis, x, factoris.Length - 1, filter);
+                        bool v = Vaildate(factors, maxima, x, factors.Length - 1, filter);
                         // Later starts cover only a suffix of this range, so their best-case
                         // length is no larger; giving up here is final.
                         if (!v)
@@ -274,10 +274,10 @@ namespace StringLibrary
                         // 起始位置
                         begin = x;
                         // 最大结束位置是过滤字符长度 - 1
-                        end = begin + filter.Length > factoris.Length ? factoris.Length - 1 : begin + filter.Length - 1;
+                        end = begin + filter.Length > factors.Length ? factors.Length - 1 : begin + filter.Length - 1;
 
                         // 搜索匹配的因子组合
-                        int s = Combinate(factoris, indexs, begin, end, filter);
+                        int s = Combinate(factors, indexs, begin, end, filter);
                         if (s > -1)
                         {
                             // The result is a position index, which equals the character index in

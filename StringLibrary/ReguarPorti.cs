@@ -21,22 +21,22 @@ namespace StringLibrary
         /// <summary>
         /// 生成填充因子
         /// </summary>
-        /// <param name="letteris">字符拼音列表</param>
+        /// <param name="letters">字符拼音列表</param>
         /// <param name="source">源字符</param>
         /// <returns>返回因子数组</returns>
-        public override string[][] Generate(string[][] letteris, string source)
+        public override string[][] Generate(string[][] letters, string source)
         {
             // Null or empty input yields null, which Regular.Calculate turns into an exception.
-            string[][] factoris = null;
-            if (letteris != null && letteris.Length > 0)
+            string[][] factors = null;
+            if (letters != null && letters.Length > 0)
             {
-                factoris = new string[letteris.Length][];
-                for (int i = 0; i < letteris.Length; i++)
+                factors = new string[letters.Length][];
+                for (int i = 0; i < letters.Length; i++)
                 {
                     List<string> factori = new List<string>();
-                    if (null != letteris[i] && letteris[i].Length > 0)
+                    if (null != letters[i] && letters[i].Length > 0)
                     {
-                        foreach (var x in letteris[i])
+                        foreach (var x in letters[i])
                         {
                             // Every prefix of every reading, deduplicated in order:
                             // {"zhong","chong"} gives z, zh, zho, zhon, zhong, c, ch, cho, chon,
@@ -61,10 +61,10 @@ namespace StringLibrary
                             factori.Add(y);
                         }
                     }
-                    factoris[i] = factori.ToArray();
+                    factors[i] = factori.ToArray();
                 }
             }
-            return factoris;
+            return factors;
         }
     }
 

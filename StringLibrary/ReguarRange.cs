@@ -21,18 +21,18 @@ namespace StringLibrary
         /// <summary>
         /// 生成填充因子
         /// </summary>
-        /// <param name="letteris">字符解析列表</param>
+        /// <param name="letters">字符解析列表</param>
         /// <param name="source">源字符</param>
         /// <returns>返回因子数组</returns>
-        public override string[][] Generate(string[][] letteris, string source)
+        public override string[][] Generate(string[][] letters, string source)
         {
-            string[][] factoris = new string[letteris.Length][];
-            for (int i = 0; i < letteris.Length; i++)
+            string[][] factors = new string[letters.Length][];
+            for (int i = 0; i < letters.Length; i++)
             {
                 List<string> factori = new List<string>();
-                if (null != letteris[i] && letteris[i].Length > 0)
+                if (null != letters[i] && letters[i].Length > 0)
                 {
-                    foreach (var x in letteris[i])
+                    foreach (var x in letters[i])
                     {
                         // Every prefix of every reading, e.g. "zhong" gives z, zh, zho, zhon,
                         // zhong.
@@ -55,9 +55,9 @@ namespace StringLibrary
                         factori.Add(y);
                     }
                 }
-                factoris[i] = factori.ToArray();
+                factors[i] = factori.ToArray();
             }
-            return factoris;
+            return factors;
         }
     }
 

@@ -38,10 +38,10 @@ namespace StringLibrary
         /// <summary>
         /// 计算过滤字符索引
         /// </summary>
-        /// <param name="letteris">字符解析列表</param>
+        /// <param name="letters">字符解析列表</param>
         /// <param name="source">源字符</param>
         /// <param name="filter">匹配字符</param>
         /// <returns>返回过滤字符索引，如果小于0，则没有过滤到任何字符</returns>
-        int Calculate(string[][] letteris, string source, string filter);
+        int Calculate(string[][] letters, string source, string filter);
     }
 }
