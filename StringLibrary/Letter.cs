@@ -14,15 +14,15 @@ namespace StringLibrary
         /// One source character with its readings; Equals treats the order of readings as
         /// significant.
         /// </summary>
-        private char m_context;
+        private char m_content;
 
         /// <summary>
         /// 字符
         /// </summary>
         public char Content
         {
-            get { return m_context; }
-            set { m_context = value; }
+            get { return m_content; }
+            set { m_content = value; }
         }
         private string[] m_pinyins;
 
@@ -41,7 +41,7 @@ namespace StringLibrary
         /// <param name="content">字母</param>
         public Letter(char content, int capacity)
         {
-            m_context = content;
+            m_content = content;
             // Slots start null; a negative capacity is treated as 0.
             m_pinyins = new string[capacity < 0 ? 0 : capacity];
         }
@@ -119,7 +119,7 @@ namespace StringLibrary
         public override int GetHashCode()
         {
             // Only the character is hashed; equal letters share it, so this agrees with Equals.
-            return m_context.GetHashCode();
+            return m_content.GetHashCode();
         }
 
         /// <summary>
@@ -130,7 +130,7 @@ namespace StringLibrary
         {
             // For character c with readings a and b the text is "c {a, b}"; with no readings just
             // "c".
-            StringBuilder builder = new StringBuilder(m_context.ToString());
+            StringBuilder builder = new StringBuilder(m_content.ToString());
             if (null != m_pinyins && m_pinyins.Length > 0)
             {
                 builder.Append(" ");
