@@ -231,10 +231,10 @@ namespace StringLibrary
             }
 
             // 在开始的时候验证最大因子数组是否满足比较条件
-            bool vaild = Vaildate(factors, maxima, 0, letters.Length - 1, filter);
+            bool valid = Vaildate(factors, maxima, 0, letters.Length - 1, filter);
             // No start can do better than position 0 with the whole range, so failing here rules
             // out every match.
-            if (!vaild)
+            if (!valid)
             {
                 return -1;
             }
