@@ -115,9 +115,7 @@ namespace StringLibrary
         /// <returns>如果匹配，返回位置，否则返回-1</returns>
         public int Calculate(string source, string filter)
         {
-            int i = -1;
-            i = Executive(source, filter, m_parser, m_policy, m_ignore, m_iterate);
-            return i;
+            return Executive(source, filter, m_parser, m_policy, m_ignore, m_iterate);
         }
 
         private int Executive(string source, string filter, LetterParser parser, int policy, bool ignore, bool iterate)
