@@ -8,49 +8,49 @@ namespace AxJKMAINCLIENTOCXLib
         /// <summary>
         /// The handler fields of the events in AxJkMainClientOcx.MatrixAndTSEvents.cs and AxJkMainClientOcx.cs.
         /// </summary>
-        private _DJkMainClientOcxEvents_OnReceiveDataStationEventHandler s;
-        private _DJkMainClientOcxEvents_OnTransparentCommandEventHandler t;
-        private _DJkMainClientOcxEvents_OnCtrlMatrixEventHandler u;
-        private _DJkMainClientOcxEvents_OnMatrixInEventHandler v;
-        private _DJkMainClientOcxEvents_OnMatrixOutEventHandler z;
-        private _DJkMainClientOcxEvents_OnTransparentDataEventHandler aa;
-        private _DJkMainClientOcxEvents_OnServerSxjFromMatrixEventHandler ab;
-        private _DJkMainClientOcxEvents_OnCameraTrackControlEventHandler ac;
-        private _DJkMainClientOcxEvents_OnSetDBSetEventHandler ad;
-        private _DJkMainClientOcxEvents_OnCenterXTNOEventHandler ae;
-        private _DJkMainClientOcxEvents_OnRadarVideoMapGenEventHandler af;
-        private _DJkMainClientOcxEvents_OnTSCtrlScreenOutputEventHandler ag;
-        private _DJkMainClientOcxEvents_OnTSCtrlMicEventHandler ah;
-        private _DJkMainClientOcxEvents_OnTSCtrlCenterSysEventHandler ai;
-        private _DJkMainClientOcxEvents_OnTSSendCtrlSeatIPEventHandler aj;
-        private _DJkMainClientOcxEvents_OnTSSendMicStateEventHandler ak;
-        private _DJkMainClientOcxEvents_OnTSCtrlSplitScreenEventHandler al;
-        private _DJkMainClientOcxEvents_OnTSCtrlSplitScreenOutputEventHandler am;
-        private _DJkMainClientOcxEvents_OnTSCtrlSplitScreenZoomEventHandler an;
-        private _DJkMainClientOcxEvents_OnTSStartBroadcastEventHandler ao;
-        private _DJkMainClientOcxEvents_OnGroupDeviceStateChangeEventHandler ap;
-        private _DJkMainClientOcxEvents_OnVGACtrlIPSEventHandler aq;
-        private _DJkMainClientOcxEvents_OnServerSxjExEventHandler ar;
-        private _DJkMainClientOcxEvents_OnServerAlarmExEventHandler at;
-        private _DJkMainClientOcxEvents_OnServerOutExEventHandler au;
-        private _DJkMainClientOcxEvents_OnStoreRecordZtEventHandler av;
-        private _DJkMainClientOcxEvents_OnCtrlVGAEventHandler aw;
-        private _DJkMainClientOcxEvents_OnCtrlResetVGAEventHandler ax;
-        private _DJkMainClientOcxEvents_OnDispOnTVEventHandler ay;
-        private _DJkMainClientOcxEvents_OnCheckPasswordEventHandler az;
-        private _DJkMainClientOcxEvents_OnCtrlVGAandTVEventHandler ba;
-        private _DJkMainClientOcxEvents_OnSaveModeEventHandler bb;
-        private _DJkMainClientOcxEvents_OnSaveModeBakEventHandler bc;
-        private _DJkMainClientOcxEvents_OnClientJSRecordMemEventHandler bd;
-        private _DJkMainClientOcxEvents_OnServerJSResultMemEventHandler be;
-        private _DJkMainClientOcxEvents_OnClientPlayRecordMemEventHandler bf;
-        private _DJkMainClientOcxEvents_OnDBImageCenterEventHandler bg;
-        private _DJkMainClientOcxEvents_OnCtrlTVExEventHandler bh;
-        private _DJkMainClientOcxEvents_OnChangeMapEventHandler bi;
-        private _DJkMainClientOcxEvents_OnTellLocalIDSEventHandler bj;
-        private _DJkMainClientOcxEvents_OnGetDBInfoEventHandler bk;
-        private _DJkMainClientOcxEvents_OnCheckTimeEventHandler bl;
-        private _DJkMainClientOcxEvents_OnCheckTimeModeEventHandler bm;
+        private _DJkMainClientOcxEvents_OnReceiveDataStationEventHandler OnReceiveDataStationEvent;
+        private _DJkMainClientOcxEvents_OnTransparentCommandEventHandler OnTransparentCommandEvent;
+        private _DJkMainClientOcxEvents_OnCtrlMatrixEventHandler OnCtrlMatrixEvent;
+        private _DJkMainClientOcxEvents_OnMatrixInEventHandler OnMatrixInEvent;
+        private _DJkMainClientOcxEvents_OnMatrixOutEventHandler OnMatrixOutEvent;
+        private _DJkMainClientOcxEvents_OnTransparentDataEventHandler OnTransparentDataEvent;
+        private _DJkMainClientOcxEvents_OnServerSxjFromMatrixEventHandler OnServerSxjFromMatrixEvent;
+        private _DJkMainClientOcxEvents_OnCameraTrackControlEventHandler OnCameraTrackControlEvent;
+        private _DJkMainClientOcxEvents_OnSetDBSetEventHandler OnSetDBSetEvent;
+        private _DJkMainClientOcxEvents_OnCenterXTNOEventHandler OnCenterXTNOEvent;
+        private _DJkMainClientOcxEvents_OnRadarVideoMapGenEventHandler OnRadarVideoMapGenEvent;
+        private _DJkMainClientOcxEvents_OnTSCtrlScreenOutputEventHandler OnTSCtrlScreenOutputEvent;
+        private _DJkMainClientOcxEvents_OnTSCtrlMicEventHandler OnTSCtrlMicEvent;
+        private _DJkMainClientOcxEvents_OnTSCtrlCenterSysEventHandler OnTSCtrlCenterSysEvent;
+        private _DJkMainClientOcxEvents_OnTSSendCtrlSeatIPEventHandler OnTSSendCtrlSeatIPEvent;
+        private _DJkMainClientOcxEvents_OnTSSendMicStateEventHandler OnTSSendMicStateEvent;
+        private _DJkMainClientOcxEvents_OnTSCtrlSplitScreenEventHandler OnTSCtrlSplitScreenEvent;
+        private _DJkMainClientOcxEvents_OnTSCtrlSplitScreenOutputEventHandler OnTSCtrlSplitScreenOutputEvent;
+        private _DJkMainClientOcxEvents_OnTSCtrlSplitScreenZoomEventHandler OnTSCtrlSplitScreenZoomEvent;
+        private _DJkMainClientOcxEvents_OnTSStartBroadcastEventHandler OnTSStartBroadcastEvent;
+        private _DJkMainClientOcxEvents_OnGroupDeviceStateChangeEventHandler OnGroupDeviceStateChangeEvent;
+        private _DJkMainClientOcxEvents_OnVGACtrlIPSEventHandler OnVGACtrlIPSEvent;
+        private _DJkMainClientOcxEvents_OnServerSxjExEventHandler OnServerSxjExEvent;
+        private _DJkMainClientOcxEvents_OnServerAlarmExEventHandler OnServerAlarmExEvent;
+        private _DJkMainClientOcxEvents_OnServerOutExEventHandler OnServerOutExEvent;
+        private _DJkMainClientOcxEvents_OnStoreRecordZtEventHandler OnStoreRecordZtEvent;
+        private _DJkMainClientOcxEvents_OnCtrlVGAEventHandler OnCtrlVGAEvent;
+        private _DJkMainClientOcxEvents_OnCtrlResetVGAEventHandler OnCtrlResetVGAEvent;
+        private _DJkMainClientOcxEvents_OnDispOnTVEventHandler OnDispOnTVEvent;
+        private _DJkMainClientOcxEvents_OnCheckPasswordEventHandler OnCheckPasswordEvent;
+        private _DJkMainClientOcxEvents_OnCtrlVGAandTVEventHandler OnCtrlVGAandTVEvent;
+        private _DJkMainClientOcxEvents_OnSaveModeEventHandler OnSaveModeEvent;
+        private _DJkMainClientOcxEvents_OnSaveModeBakEventHandler OnSaveModeBakEvent;
+        private _DJkMainClientOcxEvents_OnClientJSRecordMemEventHandler OnClientJSRecordMemEvent;
+        private _DJkMainClientOcxEvents_OnServerJSResultMemEventHandler OnServerJSResultMemEvent;
+        private _DJkMainClientOcxEvents_OnClientPlayRecordMemEventHandler OnClientPlayRecordMemEvent;
+        private _DJkMainClientOcxEvents_OnDBImageCenterEventHandler OnDBImageCenterEvent;
+        private _DJkMainClientOcxEvents_OnCtrlTVExEventHandler OnCtrlTVExEvent;
+        private _DJkMainClientOcxEvents_OnChangeMapEventHandler OnChangeMapEvent;
+        private _DJkMainClientOcxEvents_OnTellLocalIDSEventHandler OnTellLocalIDSEvent;
+        private _DJkMainClientOcxEvents_OnGetDBInfoEventHandler OnGetDBInfoEvent;
+        private _DJkMainClientOcxEvents_OnCheckTimeEventHandler OnCheckTimeEvent;
+        private _DJkMainClientOcxEvents_OnCheckTimeModeEventHandler OnCheckTimeModeEvent;
 
         public event _DJkMainClientOcxEvents_OnClientRecordEventHandler OnClientRecord;
         public event _DJkMainClientOcxEvents_OnClientImageEventHandler OnClientImage;
@@ -339,137 +339,137 @@ namespace AxJKMAINCLIENTOCXLib
 
         internal void RaiseOnOnCtrlVGA(object sender, _DJkMainClientOcxEvents_OnCtrlVGAEvent e)
         {
-            if (this.aw != null)
+            if (this.OnCtrlVGAEvent != null)
             {
-                this.aw(sender, e);
+                this.OnCtrlVGAEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnCtrlResetVGA(object sender, _DJkMainClientOcxEvents_OnCtrlResetVGAEvent e)
         {
-            if (this.ax != null)
+            if (this.OnCtrlResetVGAEvent != null)
             {
-                this.ax(sender, e);
+                this.OnCtrlResetVGAEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnDispOnTV(object sender, _DJkMainClientOcxEvents_OnDispOnTVEvent e)
         {
-            if (this.ay != null)
+            if (this.OnDispOnTVEvent != null)
             {
-                this.ay(sender, e);
+                this.OnDispOnTVEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnCheckPassword(object sender, _DJkMainClientOcxEvents_OnCheckPasswordEvent e)
         {
-            if (this.az != null)
+            if (this.OnCheckPasswordEvent != null)
             {
-                this.az(sender, e);
+                this.OnCheckPasswordEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnCtrlVGAandTV(object sender, _DJkMainClientOcxEvents_OnCtrlVGAandTVEvent e)
         {
-            if (this.ba != null)
+            if (this.OnCtrlVGAandTVEvent != null)
             {
-                this.ba(sender, e);
+                this.OnCtrlVGAandTVEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnSaveMode(object sender, _DJkMainClientOcxEvents_OnSaveModeEvent e)
         {
-            if (this.bb != null)
+            if (this.OnSaveModeEvent != null)
             {
-                this.bb(sender, e);
+                this.OnSaveModeEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnSaveModeBak(object sender, _DJkMainClientOcxEvents_OnSaveModeBakEvent e)
         {
-            if (this.bc != null)
+            if (this.OnSaveModeBakEvent != null)
             {
-                this.bc(sender, e);
+                this.OnSaveModeBakEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnClientJSRecordMem(object sender, _DJkMainClientOcxEvents_OnClientJSRecordMemEvent e)
         {
-            if (this.bd != null)
+            if (this.OnClientJSRecordMemEvent != null)
             {
-                this.bd(sender, e);
+                this.OnClientJSRecordMemEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnServerJSResultMem(object sender, _DJkMainClientOcxEvents_OnServerJSResultMemEvent e)
         {
-            if (this.be != null)
+            if (this.OnServerJSResultMemEvent != null)
             {
-                this.be(sender, e);
+                this.OnServerJSResultMemEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnClientPlayRecordMem(object sender, _DJkMainClientOcxEvents_OnClientPlayRecordMemEvent e)
         {
-            if (this.bf != null)
+            if (this.OnClientPlayRecordMemEvent != null)
             {
-                this.bf(sender, e);
+                this.OnClientPlayRecordMemEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnDBImageCenter(object sender, _DJkMainClientOcxEvents_OnDBImageCenterEvent e)
         {
-            if (this.bg != null)
+            if (this.OnDBImageCenterEvent != null)
             {
-                this.bg(sender, e);
+                this.OnDBImageCenterEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnCtrlTVEx(object sender, _DJkMainClientOcxEvents_OnCtrlTVExEvent e)
         {
-            if (this.bh != null)
+            if (this.OnCtrlTVExEvent != null)
             {
-                this.bh(sender, e);
+                this.OnCtrlTVExEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnChangeMap(object sender, _DJkMainClientOcxEvents_OnChangeMapEvent e)
         {
-            if (this.bi != null)
+            if (this.OnChangeMapEvent != null)
             {
-                this.bi(sender, e);
+                this.OnChangeMapEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnTellLocalIDS(object sender, _DJkMainClientOcxEvents_OnTellLocalIDSEvent e)
         {
-            if (this.bj != null)
+            if (this.OnTellLocalIDSEvent != null)
             {
-                this.bj(sender, e);
+                this.OnTellLocalIDSEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnGetDBInfo(object sender, _DJkMainClientOcxEvents_OnGetDBInfoEvent e)
         {
-            if (this.bk != null)
+            if (this.OnGetDBInfoEvent != null)
             {
-                this.bk(sender, e);
+                this.OnGetDBInfoEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnCheckTime(object sender, _DJkMainClientOcxEvents_OnCheckTimeEvent e)
         {
-            if (this.bl != null)
+            if (this.OnCheckTimeEvent != null)
             {
-                this.bl(sender, e);
+                this.OnCheckTimeEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnCheckTimeMode(object sender, _DJkMainClientOcxEvents_OnCheckTimeModeEvent e)
         {
-            if (this.bm != null)
+            if (this.OnCheckTimeModeEvent != null)
             {
-                this.bm(sender, e);
+                this.OnCheckTimeModeEvent(sender, e);
             }
         }
 
@@ -579,209 +579,209 @@ namespace AxJKMAINCLIENTOCXLib
 
         internal void RaiseOnOnReceiveDataStation(object sender, _DJkMainClientOcxEvents_OnReceiveDataStationEvent e)
         {
-            if (this.s != null)
+            if (this.OnReceiveDataStationEvent != null)
             {
-                this.s(sender, e);
+                this.OnReceiveDataStationEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnTransparentCommand(object sender, _DJkMainClientOcxEvents_OnTransparentCommandEvent e)
         {
-            if (this.t != null)
+            if (this.OnTransparentCommandEvent != null)
             {
-                this.t(sender, e);
+                this.OnTransparentCommandEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnCtrlMatrix(object sender, _DJkMainClientOcxEvents_OnCtrlMatrixEvent e)
         {
-            if (this.u != null)
+            if (this.OnCtrlMatrixEvent != null)
             {
-                this.u(sender, e);
+                this.OnCtrlMatrixEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnMatrixIn(object sender, _DJkMainClientOcxEvents_OnMatrixInEvent e)
         {
-            if (this.v != null)
+            if (this.OnMatrixInEvent != null)
             {
-                this.v(sender, e);
+                this.OnMatrixInEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnMatrixOut(object sender, _DJkMainClientOcxEvents_OnMatrixOutEvent e)
         {
-            if (this.z != null)
+            if (this.OnMatrixOutEvent != null)
             {
-                this.z(sender, e);
+                this.OnMatrixOutEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnTransparentData(object sender, _DJkMainClientOcxEvents_OnTransparentDataEvent e)
         {
-            if (this.aa != null)
+            if (this.OnTransparentDataEvent != null)
             {
-                this.aa(sender, e);
+                this.OnTransparentDataEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnServerSxjFromMatrix(object sender, _DJkMainClientOcxEvents_OnServerSxjFromMatrixEvent e)
         {
-            if (this.ab != null)
+            if (this.OnServerSxjFromMatrixEvent != null)
             {
-                this.ab(sender, e);
+                this.OnServerSxjFromMatrixEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnCameraTrackControl(object sender, _DJkMainClientOcxEvents_OnCameraTrackControlEvent e)
         {
-            if (this.ac != null)
+            if (this.OnCameraTrackControlEvent != null)
             {
-                this.ac(sender, e);
+                this.OnCameraTrackControlEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnSetDBSet(object sender, _DJkMainClientOcxEvents_OnSetDBSetEvent e)
         {
-            if (this.ad != null)
+            if (this.OnSetDBSetEvent != null)
             {
-                this.ad(sender, e);
+                this.OnSetDBSetEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnCenterXTNO(object sender, _DJkMainClientOcxEvents_OnCenterXTNOEvent e)
         {
-            if (this.ae != null)
+            if (this.OnCenterXTNOEvent != null)
             {
-                this.ae(sender, e);
+                this.OnCenterXTNOEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnRadarVideoMapGen(object sender, _DJkMainClientOcxEvents_OnRadarVideoMapGenEvent e)
         {
-            if (this.af != null)
+            if (this.OnRadarVideoMapGenEvent != null)
             {
-                this.af(sender, e);
+                this.OnRadarVideoMapGenEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnTSCtrlScreenOutput(object sender, _DJkMainClientOcxEvents_OnTSCtrlScreenOutputEvent e)
         {
-            if (this.ag != null)
+            if (this.OnTSCtrlScreenOutputEvent != null)
             {
-                this.ag(sender, e);
+                this.OnTSCtrlScreenOutputEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnTSCtrlMic(object sender, _DJkMainClientOcxEvents_OnTSCtrlMicEvent e)
         {
-            if (this.ah != null)
+            if (this.OnTSCtrlMicEvent != null)
             {
-                this.ah(sender, e);
+                this.OnTSCtrlMicEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnTSCtrlCenterSys(object sender, _DJkMainClientOcxEvents_OnTSCtrlCenterSysEvent e)
         {
-            if (this.ai != null)
+            if (this.OnTSCtrlCenterSysEvent != null)
             {
-                this.ai(sender, e);
+                this.OnTSCtrlCenterSysEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnTSSendCtrlSeatIP(object sender, _DJkMainClientOcxEvents_OnTSSendCtrlSeatIPEvent e)
         {
-            if (this.aj != null)
+            if (this.OnTSSendCtrlSeatIPEvent != null)
             {
-                this.aj(sender, e);
+                this.OnTSSendCtrlSeatIPEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnTSSendMicState(object sender, _DJkMainClientOcxEvents_OnTSSendMicStateEvent e)
         {
-            if (this.ak != null)
+            if (this.OnTSSendMicStateEvent != null)
             {
-                this.ak(sender, e);
+                this.OnTSSendMicStateEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnTSCtrlSplitScreen(object sender, _DJkMainClientOcxEvents_OnTSCtrlSplitScreenEvent e)
         {
-            if (this.al != null)
+            if (this.OnTSCtrlSplitScreenEvent != null)
             {
-                this.al(sender, e);
+                this.OnTSCtrlSplitScreenEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnTSCtrlSplitScreenOutput(object sender, _DJkMainClientOcxEvents_OnTSCtrlSplitScreenOutputEvent e)
         {
-            if (this.am != null)
+            if (this.OnTSCtrlSplitScreenOutputEvent != null)
             {
-                this.am(sender, e);
+                this.OnTSCtrlSplitScreenOutputEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnTSCtrlSplitScreenZoom(object sender, _DJkMainClientOcxEvents_OnTSCtrlSplitScreenZoomEvent e)
         {
-            if (this.an != null)
+            if (this.OnTSCtrlSplitScreenZoomEvent != null)
             {
-                this.an(sender, e);
+                this.OnTSCtrlSplitScreenZoomEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnTSStartBroadcast(object sender, _DJkMainClientOcxEvents_OnTSStartBroadcastEvent e)
         {
-            if (this.ao != null)
+            if (this.OnTSStartBroadcastEvent != null)
             {
-                this.ao(sender, e);
+                this.OnTSStartBroadcastEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnGroupDeviceStateChange(object sender, _DJkMainClientOcxEvents_OnGroupDeviceStateChangeEvent e)
         {
-            if (this.ap != null)
+            if (this.OnGroupDeviceStateChangeEvent != null)
             {
-                this.ap(sender, e);
+                this.OnGroupDeviceStateChangeEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnVGACtrlIPS(object sender, _DJkMainClientOcxEvents_OnVGACtrlIPSEvent e)
         {
-            if (this.aq != null)
+            if (this.OnVGACtrlIPSEvent != null)
             {
-                this.aq(sender, e);
+                this.OnVGACtrlIPSEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnServerSxjEx(object sender, _DJkMainClientOcxEvents_OnServerSxjExEvent e)
         {
-            if (this.ar != null)
+            if (this.OnServerSxjExEvent != null)
             {
-                this.ar(sender, e);
+                this.OnServerSxjExEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnServerAlarmEx(object sender, _DJkMainClientOcxEvents_OnServerAlarmExEvent e)
         {
-            if (this.at != null)
+            if (this.OnServerAlarmExEvent != null)
             {
-                this.at(sender, e);
+                this.OnServerAlarmExEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnServerOutEx(object sender, _DJkMainClientOcxEvents_OnServerOutExEvent e)
         {
-            if (this.au != null)
+            if (this.OnServerOutExEvent != null)
             {
-                this.au(sender, e);
+                this.OnServerOutExEvent(sender, e);
             }
         }
 
         internal void RaiseOnOnStoreRecordZt(object sender, _DJkMainClientOcxEvents_OnStoreRecordZtEvent e)
         {
-            if (this.av != null)
+            if (this.OnStoreRecordZtEvent != null)
             {
-                this.av(sender, e);
+                this.OnStoreRecordZtEvent(sender, e);
             }
         }
 
