@@ -52,7 +52,7 @@ namespace JKMAINCLIENTOCXLib {
             // HRESULT into an exception. m_ConnectionPoint then stays null and the add that called
             // Init fails.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
-            this.m_ConnectionPoint = ((global::System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            this.m_ConnectionPoint = pCP;
             // Init replaces the list with an empty one, but it only runs while m_ConnectionPoint
             // is null. At that point the list is already null, so no stored helper is discarded.
             this.m_aEventSinkHelpers = new global::System.Collections.ArrayList();

@@ -46,7 +46,7 @@ namespace JKMAINCLIENTOCXLib
                             // remove calls. A null handler never matches. A handler that was never
                             // added leaves the list unchanged after a full scan.
                             if (((helper.m_OnTransparentDataDelegate != null) 
-                                        && ((System.Object)(helper.m_OnTransparentDataDelegate)).Equals(((System.Object)(handler)))))
+                                        && helper.m_OnTransparentDataDelegate.Equals(handler)))
                             {
                                 // The entry leaves the list before Unadvise, and the loop breaks
                                 // right after. The shifted index and the count read before removal
@@ -171,7 +171,7 @@ namespace JKMAINCLIENTOCXLib
                         {
                             helper = ((global::JKMAINCLIENTOCXLib._DJkMainClientOcxEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((helper.m_OnServerSxjFromMatrixDelegate != null) 
-                                        && ((System.Object)(helper.m_OnServerSxjFromMatrixDelegate)).Equals(((System.Object)(handler)))))
+                                        && helper.m_OnServerSxjFromMatrixDelegate.Equals(handler)))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -259,7 +259,7 @@ namespace JKMAINCLIENTOCXLib
                         {
                             helper = ((global::JKMAINCLIENTOCXLib._DJkMainClientOcxEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((helper.m_OnCameraTrackControlDelegate != null) 
-                                        && ((System.Object)(helper.m_OnCameraTrackControlDelegate)).Equals(((System.Object)(handler)))))
+                                        && helper.m_OnCameraTrackControlDelegate.Equals(handler)))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -344,7 +344,7 @@ namespace JKMAINCLIENTOCXLib
                         {
                             helper = ((global::JKMAINCLIENTOCXLib._DJkMainClientOcxEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((helper.m_OnSetDBSetDelegate != null) 
-                                        && ((System.Object)(helper.m_OnSetDBSetDelegate)).Equals(((System.Object)(handler)))))
+                                        && helper.m_OnSetDBSetDelegate.Equals(handler)))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -429,7 +429,7 @@ namespace JKMAINCLIENTOCXLib
                         {
                             helper = ((global::JKMAINCLIENTOCXLib._DJkMainClientOcxEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((helper.m_OnCenterXTNODelegate != null) 
-                                        && ((System.Object)(helper.m_OnCenterXTNODelegate)).Equals(((System.Object)(handler)))))
+                                        && helper.m_OnCenterXTNODelegate.Equals(handler)))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -514,7 +514,7 @@ namespace JKMAINCLIENTOCXLib
                         {
                             helper = ((global::JKMAINCLIENTOCXLib._DJkMainClientOcxEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((helper.m_OnRadarVideoMapGenDelegate != null) 
-                                        && ((System.Object)(helper.m_OnRadarVideoMapGenDelegate)).Equals(((System.Object)(handler)))))
+                                        && helper.m_OnRadarVideoMapGenDelegate.Equals(handler)))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -599,7 +599,7 @@ namespace JKMAINCLIENTOCXLib
                         {
                             helper = ((global::JKMAINCLIENTOCXLib._DJkMainClientOcxEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((helper.m_OnTSCtrlScreenOutputDelegate != null) 
-                                        && ((System.Object)(helper.m_OnTSCtrlScreenOutputDelegate)).Equals(((System.Object)(handler)))))
+                                        && helper.m_OnTSCtrlScreenOutputDelegate.Equals(handler)))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -684,7 +684,7 @@ namespace JKMAINCLIENTOCXLib
                         {
                             helper = ((global::JKMAINCLIENTOCXLib._DJkMainClientOcxEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((helper.m_OnTSCtrlMicDelegate != null) 
-                                        && ((System.Object)(helper.m_OnTSCtrlMicDelegate)).Equals(((System.Object)(handler)))))
+                                        && helper.m_OnTSCtrlMicDelegate.Equals(handler)))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -769,7 +769,7 @@ namespace JKMAINCLIENTOCXLib
                         {
                             helper = ((global::JKMAINCLIENTOCXLib._DJkMainClientOcxEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((helper.m_OnTSCtrlCenterSysDelegate != null) 
-                                        && ((System.Object)(helper.m_OnTSCtrlCenterSysDelegate)).Equals(((System.Object)(handler)))))
+                                        && helper.m_OnTSCtrlCenterSysDelegate.Equals(handler)))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -854,7 +854,7 @@ namespace JKMAINCLIENTOCXLib
                         {
                             helper = ((global::JKMAINCLIENTOCXLib._DJkMainClientOcxEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((helper.m_OnTSSendCtrlSeatIPDelegate != null) 
-                                        && ((System.Object)(helper.m_OnTSSendCtrlSeatIPDelegate)).Equals(((System.Object)(handler)))))
+                                        && helper.m_OnTSSendCtrlSeatIPDelegate.Equals(handler)))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -939,7 +939,7 @@ namespace JKMAINCLIENTOCXLib
                         {
                             helper = ((global::JKMAINCLIENTOCXLib._DJkMainClientOcxEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((helper.m_OnTSSendMicStateDelegate != null) 
-                                        && ((System.Object)(helper.m_OnTSSendMicStateDelegate)).Equals(((System.Object)(handler)))))
+                                        && helper.m_OnTSSendMicStateDelegate.Equals(handler)))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -1024,7 +1024,7 @@ namespace JKMAINCLIENTOCXLib
                         {
                             helper = ((global::JKMAINCLIENTOCXLib._DJkMainClientOcxEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((helper.m_OnTSCtrlSplitScreenDelegate != null) 
-                                        && ((System.Object)(helper.m_OnTSCtrlSplitScreenDelegate)).Equals(((System.Object)(handler)))))
+                                        && helper.m_OnTSCtrlSplitScreenDelegate.Equals(handler)))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -1109,7 +1109,7 @@ namespace JKMAINCLIENTOCXLib
                         {
                             helper = ((global::JKMAINCLIENTOCXLib._DJkMainClientOcxEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((helper.m_OnTSCtrlSplitScreenOutputDelegate != null) 
-                                        && ((System.Object)(helper.m_OnTSCtrlSplitScreenOutputDelegate)).Equals(((System.Object)(handler)))))
+                                        && helper.m_OnTSCtrlSplitScreenOutputDelegate.Equals(handler)))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -1194,7 +1194,7 @@ namespace JKMAINCLIENTOCXLib
                         {
                             helper = ((global::JKMAINCLIENTOCXLib._DJkMainClientOcxEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((helper.m_OnTSCtrlSplitScreenZoomDelegate != null) 
-                                        && ((System.Object)(helper.m_OnTSCtrlSplitScreenZoomDelegate)).Equals(((System.Object)(handler)))))
+                                        && helper.m_OnTSCtrlSplitScreenZoomDelegate.Equals(handler)))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(helper.m_dwCookie);
@@ -1279,7 +1279,7 @@ namespace JKMAINCLIENTOCXLib
                         {
                             helper = ((global::JKMAINCLIENTOCXLib._DJkMainClientOcxEvents_SinkHelper)(m_aEventSinkHelpers[index]));
                             if (((helper.m_OnTSStartBroadcastDelegate != null) 
-                                        && ((System.Object)(helper.m_OnTSStartBroadcastDelegate)).Equals(((System.Object)(handler)))))
+                                        && helper.m_OnTSStartBroadcastDelegate.Equals(handler)))
                             {
                                 m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(helper.m_dwCookie);
