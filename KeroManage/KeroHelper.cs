@@ -912,6 +912,10 @@ namespace KeroManage
                             case 3://刻录完成
                                 op = KeroOperation.CompeleteKero;
                                 _KeroFileName = string.Empty;
+                                // A start that failed on another drive, or a finished task, leaves no
+                                // task: the completion is only logged.
+                                if (_KeroTask == null)
+                                    break;
                                 // Completions are told apart by the reported description. An .xml
                                 // entry may finalize the disc, Readme.txt may close a finished
                                 // task, and anything else is treated as a recording.

@@ -165,5 +165,51 @@ namespace WELRIVIO.Tests.Burn
             Assert.Null(_Kero.GetKeroDiskSizeInfo());
             Assert.Equal(KeroErrorType.Fail, _Kero.UnitKero().ErrorType);
         }
+
+        [Fact]
+        public void AStartThatFailsOnTheSecondDriveStillHandlesTheFirstDrivesCompletion()
+        {
+            // The service reads its drives once a process: E and F are set up in an application domain of their own.
+            Directory.CreateDirectory(_Dir);
+            AppDomain domain = AppDomain.CreateDomain("EF", null, AppDomain.CurrentDomain.SetupInformation);
+            try
+            {
+                var burn = (TwoDriveBurn)domain.CreateInstanceAndUnwrap(typeof(TwoDriveBurn).Assembly.FullName, typeof(TwoDriveBurn).FullName);
+                Assert.Equal("开启刻录异常:未检测到光盘空间!", burn.Start(_Dir));
+                Assert.Contains("VOLLABEL = E  PROCESSTYPE = 3  PROCESSDES = " + Path.Combine(_Dir, "a.mp4"), burn.WaitLog());
+            }
+            finally
+            {
+                AppDomain.Unload(domain);
+            }
+        }
+
+        public class TwoDriveBurn : MarshalByRefObject
+        {
+            XTBurnDevice _E;
+
+            /// <summary>A task of one recording, then drive F's tray opened, then the start; gives its error.</summary>
+            public string Start(string dir)
+            {
+                File.WriteAllText(@"D:\NetMcSet\XTBurn\Confg.ini", "[XTBURN]\nDrives=E,F\nDiskDir=" + Path.Combine(dir, "Disk") + "\nBurnSpeed=64\nWriteLog=1\n");
+                File.WriteAllBytes(Path.Combine(dir, "a.mp4"), new byte[32 * 1024]);
+                KeroHelper kero = new KeroHelper();
+                kero.CreateKeroTask();
+                kero.AddRecFile(new List<string> { Path.Combine(dir, "a.mp4") });
+                _E = new XTDataBurnnerClass().GetBurnDevice("E");
+                new XTDataBurnnerClass().GetBurnDevice("F").OpenHouse();
+                try { kero.StartBurn(); } catch (Exception ex) { return ex.Message; }
+                return null;
+            }
+
+            public string WaitLog()
+            {
+                for (int i = 0; i < 100 && _E.IsBurnning(); i++)
+                    Thread.Sleep(50);
+                string log = File.ReadAllText(Directory.GetCurrentDirectory() + "\\KeroLogFile.log");
+                File.Delete(Directory.GetCurrentDirectory() + "\\KeroLogFile.log");
+                return log;
+            }
+        }
     }
 }
