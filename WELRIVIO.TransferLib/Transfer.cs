@@ -426,14 +426,14 @@ namespace WELRIVIO.TransferLib
             {
                 try
                 {
+                    fileStream.Close();
                     // Closing the upload stream ends the data transfer to the server.
                     networkStream.Close();
-                    fileStream.Close();
                 }
                 catch (Exception e)
                 {
-
-
+                    OnTransferError(0, e.Message);
+                    _TransferStatus = TransferType.错误;
                 }
 
             }

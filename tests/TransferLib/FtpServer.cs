@@ -20,7 +20,10 @@ namespace WELRIVIO.Tests.TransferLib
 
         public string Pub => Path.Combine(Dir, "root", "pub");
 
-        public FtpServer()
+        public FtpServer() : this(0) { }
+
+        /// <summary>A server whose sessions write no file over fileSizeKB (0: no limit).</summary>
+        internal FtpServer(int fileSizeKB)
         {
             Directory.CreateDirectory(Pub);
             Directory.CreateDirectory(Path.Combine(Dir, "empty"));
@@ -36,7 +39,8 @@ namespace WELRIVIO.Tests.TransferLib
                 "anon_upload_enable=YES", "anon_mkdir_write_enable=YES", "anon_other_write_enable=YES", "anon_umask=022",
                 "secure_email_list_enable=YES", "email_password_file=" + Path.Combine(Dir, "passwords"),
                 "secure_chroot_dir=" + Path.Combine(Dir, "empty"), ""));
-            _Vsftpd = Process.Start(new ProcessStartInfo("/usr/sbin/vsftpd", Path.Combine(Dir, "vsftpd.conf")) { UseShellExecute = false });
+            _Vsftpd = Process.Start(new ProcessStartInfo("/bin/bash", "-c \"ulimit -f " + (fileSizeKB > 0 ? fileSizeKB.ToString() : "unlimited")
+                + "; exec /usr/sbin/vsftpd '" + Path.Combine(Dir, "vsftpd.conf") + "'\"") { UseShellExecute = false });
             for (int i = 0; i < 50; i++, Thread.Sleep(100))
                 try { new TcpClient("127.0.0.1", Port).Close(); return; } catch (SocketException) { }
             throw new InvalidOperationException("vsftpd did not start");

@@ -147,5 +147,23 @@ namespace WELRIVIO.Tests.TransferLib
             Assert.Empty(completed);
             Assert.False(File.Exists(des));
         }
+
+        [Fact]
+        public void FileToFtp_AnUploadTheServerFailsAtItsEndIsReportedAndNotCompleted()
+        {
+            using (var small = new FtpServer(8))
+            {
+                string local = LocalFile("big.bin", 30000);
+                var once = Once(local, FileType.File, "/pub/big.bin", FileType.Ftp);
+                var completed = new List<TransferOnce>();
+                var transfer = new Transfer("127.0.0.1", FtpServer.User, FtpServer.Password, small.Port);
+                transfer.OnTransferPerObjectCompleteEvent += (s, e) => completed.Add(e.File);
+
+                Assert.NotEmpty(Run(transfer, new List<TransferOnce> { once }));
+                Assert.Equal(TransferStatus.Error, once.Status);
+                Assert.Empty(completed);
+                File.Open(local, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Close();   // the upload let the file go
+            }
+        }
     }
 }
